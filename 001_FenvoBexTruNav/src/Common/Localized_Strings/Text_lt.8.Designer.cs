@@ -1,0 +1,1056 @@
+namespace FenvoBex.TruNav.Common.Localized_Strings {
+    
+    
+    internal partial class Text_lt {
+
+        internal static string FormNotifier_CheckBoxUserLockedAtDevice {
+            get {
+                return ResourceManager.GetString("FormNotifier_CheckBoxUserLockedAtDevice", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_CheckBoxVideoLoss {
+            get {
+                return ResourceManager.GetString("FormNotifier_CheckBoxVideoLoss", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_CheckedListBoxTooltip {
+            get {
+                return ResourceManager.GetString("FormNotifier_CheckedListBoxTooltip", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_CheckedListBoxVcaAlarms {
+            get {
+                return ResourceManager.GetString("FormNotifier_CheckedListBoxVcaAlarms", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnAcknowledge {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnAcknowledge", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnAcknowledged {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnAcknowledged", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnAcknowledgedBy {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnAcknowledgedBy", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnAlarms {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnAlarms", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnCamera {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnCamera", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnDevice {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnDevice", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnDeviceTime {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnDeviceTime", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnLocalTime {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnLocalTime", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnMessage {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnMessage", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_DataGridViewColumnNotificationType {
+            get {
+                return ResourceManager.GetString("FormNotifier_DataGridViewColumnNotificationType", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_FanFailed {
+            get {
+                return ResourceManager.GetString("FormNotifier_FanFailed", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_LabelFrom {
+            get {
+                return ResourceManager.GetString("FormNotifier_LabelFrom", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_LabelFromTooltip {
+            get {
+                return ResourceManager.GetString("FormNotifier_LabelFromTooltip", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_LabelTo {
+            get {
+                return ResourceManager.GetString("FormNotifier_LabelTo", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_LabelToTooltip {
+            get {
+                return ResourceManager.GetString("FormNotifier_LabelToTooltip", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxAcknowledgeAllFailedBody {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxAcknowledgeAllFailedBody", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxAcknowledgeAllFailedCaption {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxAcknowledgeAllFailedCaption", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxConfirmAcknowledgeAllBody {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxConfirmAcknowledgeAllBody", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxConfirmAcknowledgeAllCaption {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxConfirmAcknowledgeAllCaption", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxCouldntPopulateGridBody {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxCouldntPopulateGridBody", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxCouldntPopulateGridCaption {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxCouldntPopulateGridCaption", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxInsufficientPermissionsToAcknowlegeAllBody {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxInsufficientPermissionsToAcknowlegeAllBody", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxInsufficientPrivilegesBody {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxInsufficientPrivilegesBody", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxInsufficientPrivilegesCaption {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxInsufficientPrivilegesCaption", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxVideoUnavailableBody {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxVideoUnavailableBody", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_MessageBoxVideoUnavailableCaption {
+            get {
+                return ResourceManager.GetString("FormNotifier_MessageBoxVideoUnavailableCaption", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_Notifications {
+            get {
+                return ResourceManager.GetString("FormNotifier_Notifications", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_RadioButtonViewLive {
+            get {
+                return ResourceManager.GetString("FormNotifier_RadioButtonViewLive", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_RadioButtonViewLiveTooltip {
+            get {
+                return ResourceManager.GetString("FormNotifier_RadioButtonViewLiveTooltip", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_RadioButtonViewStored {
+            get {
+                return ResourceManager.GetString("FormNotifier_RadioButtonViewStored", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_RadioButtonViewStoredTooltip {
+            get {
+                return ResourceManager.GetString("FormNotifier_RadioButtonViewStoredTooltip", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifier_StatusBarMessageErrorPopulatingNotifications {
+            get {
+                return ResourceManager.GetString("FormNotifier_StatusBarMessageErrorPopulatingNotifications", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifierDateTimeFilter_labelDateTimeFrom {
+            get {
+                return ResourceManager.GetString("FormNotifierDateTimeFilter_labelDateTimeFrom", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifierDateTimeFilter_labelDateTimeTo {
+            get {
+                return ResourceManager.GetString("FormNotifierDateTimeFilter_labelDateTimeTo", resourceCulture);
+            }
+        }
+
+        internal static string FormNotifierDateTimeFilter_Title {
+            get {
+                return ResourceManager.GetString("FormNotifierDateTimeFilter_Title", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordReset_Caption {
+            get {
+                return ResourceManager.GetString("FormPasswordReset_Caption", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordReset_MultipleDeviceSelect {
+            get {
+                return ResourceManager.GetString("FormPasswordReset_MultipleDeviceSelect", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordReset_ResetCode {
+            get {
+                return ResourceManager.GetString("FormPasswordReset_ResetCode", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordReset_ResetCodeMissing {
+            get {
+                return ResourceManager.GetString("FormPasswordReset_ResetCodeMissing", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordReset_ResetToDefault {
+            get {
+                return ResourceManager.GetString("FormPasswordReset_ResetToDefault", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordReset_SerialNumber {
+            get {
+                return ResourceManager.GetString("FormPasswordReset_SerialNumber", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordReset_Titile {
+            get {
+                return ResourceManager.GetString("FormPasswordReset_Titile", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_ButtonExportXmlFile {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_ButtonExportXmlFile", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_Caption {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_Caption", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_EmeaSupport {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_EmeaSupport", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_ErrAuthorizeIsRequired {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_ErrAuthorizeIsRequired", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_ErrInvalidPwSpecialChars {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_ErrInvalidPwSpecialChars", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_ErrNewPwIsRequired {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_ErrNewPwIsRequired", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_ErrPwMinLengthRequired {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_ErrPwMinLengthRequired", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_Guideline {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_Guideline", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_HeaderImportAuthorizedFile {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_HeaderImportAuthorizedFile", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_HeadTitle {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_HeadTitle", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelExportXmlFile {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelExportXmlFile", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelImportXmlFile {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelImportXmlFile", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelNewPassword {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelNewPassword", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelNewPasswordRules {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelNewPasswordRules", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelPasswordComplexity {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelPasswordComplexity", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelPasswordComplexityFailText {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelPasswordComplexityFailText", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelPasswordComplexityNote {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelPasswordComplexityNote", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelPasswordRules {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelPasswordRules", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelResetFile {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelResetFile", resourceCulture);
+            }
+        }
+
+        internal static string FormPasswordResetXml_LabelSendFile {
+            get {
+                return ResourceManager.GetString("FormPasswordResetXml_LabelSendFile", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountCreate_QrCodeMenu {
+            get {
+                return ResourceManager.GetString("FormPeopleCountCreate_QrCodeMenu", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_DailyReport {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_DailyReport", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_ExportToCSV {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_ExportToCSV", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_Filters {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_Filters", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_GraphEnter {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_GraphEnter", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_MonthlyReport {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_MonthlyReport", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_People {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_People", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_ReportMenu {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_ReportMenu", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_ReportText {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_ReportText", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_ReportType {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_ReportType", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_StatisticsIn {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_StatisticsIn", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_StatisticsOut {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_StatisticsOut", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_StatisticsPeriod {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_StatisticsPeriod", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_StatisticsTotal {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_StatisticsTotal", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_TimeHour {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_TimeHour", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_WeeklyReport {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_WeeklyReport", resourceCulture);
+            }
+        }
+
+        internal static string FormPeopleCountReport_YearlyReport {
+            get {
+                return ResourceManager.GetString("FormPeopleCountReport_YearlyReport", resourceCulture);
+            }
+        }
+
+        internal static string FormPlateListAdd_Number {
+            get {
+                return ResourceManager.GetString("FormPlateListAdd_Number", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ColumnDaysHeader {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ColumnDaysHeader", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ColumnDeleteHeader {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ColumnDeleteHeader", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ColumnDeviceCameraHeader {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ColumnDeviceCameraHeader", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ColumnEndTimeHeader {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ColumnEndTimeHeader", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ColumnNextScheduleDateTimeHeader {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ColumnNextScheduleDateTimeHeader", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ColumnStartTimeHeader {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ColumnStartTimeHeader", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ColumnStatusHeader {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ColumnStatusHeader", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_DayEveryday {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_DayEveryday", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_DayFriday {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_DayFriday", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_DayMonday {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_DayMonday", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_DaySaturday {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_DaySaturday", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_DaySunday {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_DaySunday", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_DayThursday {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_DayThursday", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_DayTuesday {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_DayTuesday", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_DayWednesday {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_DayWednesday", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_FormTitle {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_FormTitle", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ToolTipDays {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ToolTipDays", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ToolTipDelete {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ToolTipDelete", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ToolTipEndTime {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ToolTipEndTime", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ToolTipNextSchedule {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ToolTipNextSchedule", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ToolTipStartTime {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ToolTipStartTime", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ToolTipStatus {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ToolTipStatus", resourceCulture);
+            }
+        }
+
+        internal static string FormRecurringTask_ToolTipTaskDeviceCamera {
+            get {
+                return ResourceManager.GetString("FormRecurringTask_ToolTipTaskDeviceCamera", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_Address {
+            get {
+                return ResourceManager.GetString("FormReporting_Address", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_CameraCheck {
+            get {
+                return ResourceManager.GetString("FormReporting_CameraCheck", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_CameraInformation {
+            get {
+                return ResourceManager.GetString("FormReporting_CameraInformation", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_CamerasInAlarm {
+            get {
+                return ResourceManager.GetString("FormReporting_CamerasInAlarm", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_CamerasInVideoLoss {
+            get {
+                return ResourceManager.GetString("FormReporting_CamerasInVideoLoss", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_CameraTitle {
+            get {
+                return ResourceManager.GetString("FormReporting_CameraTitle", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_ColTitle {
+            get {
+                return ResourceManager.GetString("FormReporting_ColTitle", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_CurrentChannelConnections {
+            get {
+                return ResourceManager.GetString("FormReporting_CurrentChannelConnections", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_DeviceTime {
+            get {
+                return ResourceManager.GetString("FormReporting_DeviceTime", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_DiskTempCelsius {
+            get {
+                return ResourceManager.GetString("FormReporting_DiskTempCelsius", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_DiskTempFahren {
+            get {
+                return ResourceManager.GetString("FormReporting_DiskTempFahren", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_ExportToPdf {
+            get {
+                return ResourceManager.GetString("FormReporting_ExportToPdf", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_FanStatus {
+            get {
+                return ResourceManager.GetString("FormReporting_FanStatus", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_FirmwareVersion {
+            get {
+                return ResourceManager.GetString("FormReporting_FirmwareVersion", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_FirstRecordedVideo {
+            get {
+                return ResourceManager.GetString("FormReporting_FirstRecordedVideo", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_HardwareRevision {
+            get {
+                return ResourceManager.GetString("FormReporting_HardwareRevision", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_HddCapacity {
+            get {
+                return ResourceManager.GetString("FormReporting_HddCapacity", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_HddStatus {
+            get {
+                return ResourceManager.GetString("FormReporting_HddStatus", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_HddTemperatureCelsius {
+            get {
+                return ResourceManager.GetString("FormReporting_HddTemperatureCelsius", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_HddTemperatureFahrenheit {
+            get {
+                return ResourceManager.GetString("FormReporting_HddTemperatureFahrenheit", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_IpAddress {
+            get {
+                return ResourceManager.GetString("FormReporting_IpAddress", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_IsOnline {
+            get {
+                return ResourceManager.GetString("FormReporting_IsOnline", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_IsPtz {
+            get {
+                return ResourceManager.GetString("FormReporting_IsPtz", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_LastRecordedVideo {
+            get {
+                return ResourceManager.GetString("FormReporting_LastRecordedVideo", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_LiveImage {
+            get {
+                return ResourceManager.GetString("FormReporting_LiveImage", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_MacAddress {
+            get {
+                return ResourceManager.GetString("FormReporting_MacAddress", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_Manufacturer {
+            get {
+                return ResourceManager.GetString("FormReporting_Manufacturer", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_Model {
+            get {
+                return ResourceManager.GetString("FormReporting_Model", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_Network {
+            get {
+                return ResourceManager.GetString("FormReporting_Network", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_NotificationPort {
+            get {
+                return ResourceManager.GetString("FormReporting_NotificationPort", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_PhoneExtension {
+            get {
+                return ResourceManager.GetString("FormReporting_PhoneExtension", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_PhysicalDiskCount {
+            get {
+                return ResourceManager.GetString("FormReporting_PhysicalDiskCount", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_PreparedBy {
+            get {
+                return ResourceManager.GetString("FormReporting_PreparedBy", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_Recordings {
+            get {
+                return ResourceManager.GetString("FormReporting_Recordings", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_RecordingStatus {
+            get {
+                return ResourceManager.GetString("FormReporting_RecordingStatus", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_ReferenceImage {
+            get {
+                return ResourceManager.GetString("FormReporting_ReferenceImage", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_ReferenceImageTime {
+            get {
+                return ResourceManager.GetString("FormReporting_ReferenceImageTime", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_SerialNumber {
+            get {
+                return ResourceManager.GetString("FormReporting_SerialNumber", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_StatusMessageCompleted {
+            get {
+                return ResourceManager.GetString("FormReporting_StatusMessageCompleted", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_StatusMessageDeviceReportAlreadyRunning {
+            get {
+                return ResourceManager.GetString("FormReporting_StatusMessageDeviceReportAlreadyRunning", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_StatusMessagePleaseWait {
+            get {
+                return ResourceManager.GetString("FormReporting_StatusMessagePleaseWait", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_System {
+            get {
+                return ResourceManager.GetString("FormReporting_System", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_TemperatureCelsius {
+            get {
+                return ResourceManager.GetString("FormReporting_TemperatureCelsius", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_TemperatureFahrenheit {
+            get {
+                return ResourceManager.GetString("FormReporting_TemperatureFahrenheit", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_Title {
+            get {
+                return ResourceManager.GetString("FormReporting_Title", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_VideoStoredInDays {
+            get {
+                return ResourceManager.GetString("FormReporting_VideoStoredInDays", resourceCulture);
+            }
+        }
+
+        internal static string FormReporting_VideoStoredInHours {
+            get {
+                return ResourceManager.GetString("FormReporting_VideoStoredInHours", resourceCulture);
+            }
+        }
+
+        internal static string FormSearch_FormSearch {
+            get {
+                return ResourceManager.GetString("FormSearch_FormSearch", resourceCulture);
+            }
+        }
+
+        internal static string FormSearch_MessageSearchInProgress {
+            get {
+                return ResourceManager.GetString("FormSearch_MessageSearchInProgress", resourceCulture);
+            }
+        }
+
+        internal static string FormSearch_MessageSearchInProgressCaption {
+            get {
+                return ResourceManager.GetString("FormSearch_MessageSearchInProgressCaption", resourceCulture);
+            }
+        }
+
+        internal static string FormSearch_MessageSearchInProgressForDiskAnalysis {
+            get {
+                return ResourceManager.GetString("FormSearch_MessageSearchInProgressForDiskAnalysis", resourceCulture);
+            }
+        }
+
+        internal static string FormSearch_PeopleDensity {
+            get {
+                return ResourceManager.GetString("FormSearch_PeopleDensity", resourceCulture);
+            }
+        }
+        
+        internal static string FormSelectedDigitalOutputsText {
+            get {
+                return ResourceManager.GetString("FormSelectedDigitalOutputsText", resourceCulture);
+            }
+        }
+        
+        internal static string FormServer_HealthDiagnostic_LabelDeviceOffline {
+            get {
+                return ResourceManager.GetString("FormServer_HealthDiagnostic_LabelDeviceOffline", resourceCulture);
+            }
+        }
+
+        internal static string FormServerCredential_Caption {
+            get {
+                return ResourceManager.GetString("FormServerCredential_Caption", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseBackup_BackupDatabase {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseBackup_BackupDatabase", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseBackup_ButtonNowBackup {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseBackup_ButtonNowBackup", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseBackup_LabelDatabaseFilename {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseBackup_LabelDatabaseFilename", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseBackup_LabelIfFileExistOverWritten {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseBackup_LabelIfFileExistOverWritten", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseRestore_ButtonNowRestore {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseRestore_ButtonNowRestore", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseRestore_CheckBoxDefaultAuthentication {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseRestore_CheckBoxDefaultAuthentication", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseRestore_ErrorFieldRequired {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseRestore_ErrorFieldRequired", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseRestore_FormServerDatabaseRestore {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseRestore_FormServerDatabaseRestore", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseRestore_LabelDatabaseLocation {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseRestore_LabelDatabaseLocation", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseRestore_LabelUserNameText {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseRestore_LabelUserNameText", resourceCulture);
+            }
+        }
+
+        internal static string FormServerDatabaseRestore_RestoreSuccessful {
+            get {
+                return ResourceManager.GetString("FormServerDatabaseRestore_RestoreSuccessful", resourceCulture);
+            }
+        }
+
+        internal static string FormServerFirmwareUpload_ButtonUploadNowText {
+            get {
+                return ResourceManager.GetString("FormServerFirmwareUpload_ButtonUploadNowText", resourceCulture);
+            }
+        }
+
+        internal static string FormServerFirmwareUpload_ErrorProviderMissingDestinationDevice {
+            get {
+                return ResourceManager.GetString("FormServerFirmwareUpload_ErrorProviderMissingDestinationDevice", resourceCulture);
+            }
+        }
+    }
+}

@@ -209,7 +209,7 @@ namespace DeviceManager
                     // not modified, use the local copy
                     xmlString = File.ReadAllText(filePath);
                 }
-                this.Firmwares = (FirmwareXml)Helper.GetDeserializedObjectFromXml(typeof(FirmwareXml), xmlString);
+                this.Firmwares = (FirmwareXml)DeserializeFromXml(typeof(FirmwareXml), xmlString);
                 return true;
             }
             catch
@@ -2113,7 +2113,7 @@ namespace DeviceManager
         public Sdk.TruVisionEzDdnsResponse ResolveEzDdns(string hostUrl)
         {
             string xml = SendRequestMessage(hostUrl);
-            return (Sdk.TruVisionEzDdnsResponse)Helper.GetDeserializedObjectFromXml(typeof(Sdk.TruVisionEzDdnsResponse), xml);
+            return (Sdk.TruVisionEzDdnsResponse)DeserializeFromXml(typeof(Sdk.TruVisionEzDdnsResponse), xml);
         }
 
         /// <summary>
@@ -3402,7 +3402,7 @@ namespace DeviceManager
             Device device = new Device();
             device.Model = hardwareInfo.Model;
             device.IPAddress = hardwareInfo.IpAddress.ToString();
-            device.MacAddress = Helper.FormattedMacAddress(hardwareInfo.MacAddress);
+            device.MacAddress = Driver.FormattedMacAddress(hardwareInfo.MacAddress);
             device.Gateway = hardwareInfo.Gateway.ToString();
             device.Type = DeviceType.IFS;
             device.Firmware = hardwareInfo.FirmwareVersion;
@@ -3503,7 +3503,7 @@ namespace DeviceManager
             Device device = new Device();
             device.Model = hardwareInfo.Model;
             device.IPAddress = hardwareInfo.IpAddress.ToString();
-            device.MacAddress = Helper.FormattedMacAddress(hardwareInfo.MacAddress);
+            device.MacAddress = Driver.FormattedMacAddress(hardwareInfo.MacAddress);
             device.Type = DeviceType.TruPortal;
             device.Firmware = hardwareInfo.FirmwareVersion;
             device.Activated = true;
@@ -3542,7 +3542,7 @@ namespace DeviceManager
             Device device = new Device();
             device.Model = hardwareInfo.Model;
             device.IPAddress = hardwareInfo.IpAddress.ToString();
-            device.MacAddress = Helper.FormattedMacAddress(hardwareInfo.MacAddress);
+            device.MacAddress = Driver.FormattedMacAddress(hardwareInfo.MacAddress);
             device.Gateway = hardwareInfo.Gateway.ToString();
             device.SerialNumber = hardwareInfo.SerialNumber;
             device.Type = DeviceType.Intrusion;
@@ -3630,7 +3630,7 @@ namespace DeviceManager
             Device device = new Device();
             device.Model = hardwareInfo.Model;
             device.IPAddress = hardwareInfo.IpAddress.ToString();
-            device.MacAddress = Helper.FormattedMacAddress(hardwareInfo.MacAddress);
+            device.MacAddress = Driver.FormattedMacAddress(hardwareInfo.MacAddress);
             if (hardwareInfo.Gateway != null)
             {
                 device.Gateway = hardwareInfo.Gateway.ToString();

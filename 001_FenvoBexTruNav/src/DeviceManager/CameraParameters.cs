@@ -1,4 +1,3 @@
-using Builder;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -881,7 +880,7 @@ namespace DeviceManager
             }
             else
             {
-                pictureBoxThumbnail.Image = (Image)CoordinatorDeviceManager.GetBitMapImage("Image_LoadFailed.png");
+                pictureBoxThumbnail.Image = (Image)Builder.CoordinatorDeviceManager.GetBitMapImage("Image_LoadFailed.png");
                 toolTipMessage.SetToolTip(pictureBoxThumbnail, _errorMessage);
             }
         }
@@ -899,7 +898,7 @@ namespace DeviceManager
             {
                 try
                 {
-                    _snapShot = CoordinatorDeviceManager.ExportSnapshotLive(textBoxIpAddress.Text, Int32.Parse("8000"), textBoxUsername.Text,
+                    _snapShot = Builder.CoordinatorDeviceManager.ExportSnapshotLive(textBoxIpAddress.Text, Int32.Parse("8000"), textBoxUsername.Text,
                                                                 textBoxPassword.Text);
                 }
                 catch (Exception ex)

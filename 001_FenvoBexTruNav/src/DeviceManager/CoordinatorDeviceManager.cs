@@ -721,7 +721,7 @@ namespace DeviceManager
                 int.TryParse( words[0].Replace("V",string.Empty).Trim(), out temp);
                 info.Major = temp;
 
-                string[] minorWords = words[1].Split(' ');
+                string[] minorWords = words[1].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 temp = -1;
                 int.TryParse(minorWords[0].Trim(), out temp);
                 info.Minor = temp;

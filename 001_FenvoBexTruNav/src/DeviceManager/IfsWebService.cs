@@ -98,13 +98,13 @@ namespace DeviceManager
 
         private static int IfsTimeZoneValue(TimeZoneInfo info)
         {
-            int value = info.BasePridevioOffset.Hours * 600;
-            if (info.BasePridevioOffset.Minutes > 0)
+            int value = info.BaseUtcOffset.Hours * 600;
+            if (info.BaseUtcOffset.Minutes > 0)
             {
-                value += info.BasePridevioOffset.Minutes * 10;
+                value += info.BaseUtcOffset.Minutes * 10;
             }
 
-            switch (info.BasePridevioOffset.Hours)
+            switch (info.BaseUtcOffset.Hours)
             {
                 case -10:
                     if (info.DisplayName.Contains("Aleutian"))
@@ -527,14 +527,14 @@ namespace DeviceManager
 
         private static int IfsGMT_TimeZoneValue(TimeZoneInfo info)
         {
-            int pridevioOffset = info.BasePridevioOffset.Hours;
+            int pridevioOffset = info.BaseUtcOffset.Hours;
             if (pridevioOffset > 12)
                 pridevioOffset = 12;
             int value = pridevioOffset * 600;
 
-            if (info.BasePridevioOffset.Minutes > 0)
+            if (info.BaseUtcOffset.Minutes > 0)
             {
-                value += info.BasePridevioOffset.Minutes * 10;
+                value += info.BaseUtcOffset.Minutes * 10;
             }
 
             switch (pridevioOffset)
@@ -866,7 +866,7 @@ namespace DeviceManager
 
         private static bool SetNtpDstConfig(Device device, DateTimeInfo info)
         {
-            int pridevioOffset = info.TimeZone.BasePridevioOffset.Hours;
+            int pridevioOffset = info.TimeZone.BaseUtcOffset.Hours;
             if (pridevioOffset > 12)
                 pridevioOffset = 12;
             int ntpTimeZone = pridevioOffset * 60;

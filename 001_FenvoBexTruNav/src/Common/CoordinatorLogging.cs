@@ -67,7 +67,7 @@ namespace FenvoBex.TruNav.Common
                 if (_folder == null) // save the result, rather than calling the API several times
                 {
                     _folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-                    _folder = string.Format("{0}\\{1}\\{2}", _folder, "Examplevendor", "TruVision Navigator");
+                    _folder = Path.Combine(_folder, "Examplevendor", "TruVision Navigator");
                 }
                 return _folder;
             }

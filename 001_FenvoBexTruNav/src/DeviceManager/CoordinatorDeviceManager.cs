@@ -4527,7 +4527,7 @@ namespace DeviceManager
             {
                 return;
             }
-            _dispatcher.BeginInvoke(new BoolHandler(CloudStatusChanged), isOnline);
+            _dispatcher.BeginInvoke(DispatcherPriority.Normal, new BoolHandler(CloudStatusChanged), isOnline);
         }
 
         private void FireDeviceFound(Device device, int count)
@@ -4599,7 +4599,7 @@ namespace DeviceManager
             {
                 return;
             }
-            _dispatcher.BeginInvoke(new DeviceMessageHandler(DeviceManagerTaskCompleted), device, message);
+            _dispatcher.BeginInvoke(DispatcherPriority.Normal, new DeviceMessageHandler(DeviceManagerTaskCompleted), device, message);
         }
 
         /// <summary>
@@ -5078,7 +5078,7 @@ namespace DeviceManager
             {
                 return;
             }
-            _dispatcher.BeginInvoke(new DeviceHandler(DeviceUpdated), d, count);
+            _dispatcher.BeginInvoke(DispatcherPriority.Normal, new DeviceHandler(DeviceUpdated), d, count);
         }
 
         public void FireDevicePasswordChanged(Device d, int count)
@@ -5087,7 +5087,7 @@ namespace DeviceManager
             {
                 return;
             }
-            _dispatcher.BeginInvoke(new DeviceHandler(DevicePasswordChanged), d, count);
+            _dispatcher.BeginInvoke(DispatcherPriority.Normal, new DeviceHandler(DevicePasswordChanged), d, count);
         }
 
         #endregion

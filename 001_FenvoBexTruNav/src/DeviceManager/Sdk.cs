@@ -6,8 +6,8 @@ namespace DeviceManager
     /// <summary>
     /// P/Invoke wrapper of the native device SDK (login, configuration, upgrade, files) and of the
     /// device discovery library (SADP_* calls), both exported by one native library, SdkLibrary.
-    /// Layouts and codes are those the coordinator relies on; the native side (stubs/sdk/device_sdk.h
-    /// in this repository) uses the same.
+    /// Layouts and codes are those the coordinator relies on; the stand-in library
+    /// (stubs/sdk/device_sdk.c) uses the same.
     /// Codes returned by the native library:
     /// - NET_DVR_GetLastError: the SdkError values; SADP_GetLastError: the SadpError values (0 = no error).
     /// - NET_DVR_GetUpgradeState: FirmwareUpgradeStatus 1-5 (Uploaded and Rebooting are set by the program only).

@@ -1,4 +1,3 @@
-using FenvoBex.TruNav.Common.Properties;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,5 +1,3 @@
-using FenvoBex.TruNav.Common.Properties;
-using FenvoBex.TruNav.CommonUi.Util;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -8,8 +8,8 @@ namespace DeviceManager
 {
     /// <summary>
     /// XML serialisation and the text forms of MAC and IP addresses. MAC addresses are written as
-    /// six lower-case hex pairs joined by hyphens, e.g. 00-30-4f-12-ab-cd, the form
-    /// Driver.FormattedMacAddress gives, so list keys from every source match.
+    /// upper-case hex pairs joined by hyphens, e.g. 00-30-4F-12-AB-CD, the form the discovery
+    /// library reports, so the device list keys match.
     /// </summary>
     public static class Helper
     {
@@ -24,12 +24,12 @@ namespace DeviceManager
         }
 
         /// <summary>
-        /// Accepts any separators or none: "00:30:4F:12:AB:CD" and "00304f12abcd" both give
-        /// 00-30-4f-12-ab-cd.
+        /// Accepts any separators or none: "00:30:4f:12:ab:cd" and "00304F12ABCD" both give
+        /// 00-30-4F-12-AB-CD.
         /// </summary>
         public static string FormatMacAddress(string mac)
         {
-            string hex = new string(mac.Where(Uri.IsHexDigit).ToArray()).ToLowerInvariant();
+            string hex = new string(mac.Where(Uri.IsHexDigit).ToArray()).ToUpperInvariant();
             return string.Join("-", Enumerable.Range(0, hex.Length / 2).Select(i => hex.Substring(i * 2, 2)));
         }
 
@@ -38,7 +38,7 @@ namespace DeviceManager
         /// </summary>
         public static string ParseMacAddress(byte[] mac)
         {
-            return string.Join("-", mac.Take(6).Select(b => b.ToString("x2")));
+            return string.Join("-", mac.Take(6).Select(b => b.ToString("X2")));
         }
 
         /// <summary>

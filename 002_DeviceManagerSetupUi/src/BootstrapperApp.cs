@@ -8,6 +8,7 @@ namespace DeviceManagerSetupUi
     using System.Security.Principal;
     using System.Threading;
     using System.Windows.Forms;
+    using DeviceManager;
     using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
     using Microsoft.Win32;
     using ErrorEventArgs = Microsoft.Tools.WindowsInstallerXml.Bootstrapper.ErrorEventArgs;
@@ -72,8 +73,12 @@ namespace DeviceManagerSetupUi
             finally
             {
                 // ReleaseMutex is called on every path, including after an exception in DoRun, so
-                // the name is not left held once this process ends.
-                mutex.ReleaseMutex();
+                // the name is not left held once this process ends; only by the instance that owns
+                // it, as releasing a mutex not owned throws (the silent uninstall never got it).
+                if (!_uninstallingAfterUpgrade)
+                {
+                    mutex.ReleaseMutex();
+                }
             }
         }
 

@@ -13,7 +13,7 @@ namespace Tests
     /// SDK stand-in (stubs/sdk, table devices.txt). The devices they change are their own rows
     /// (127.0.0.16-18), left usable for the next test.
     /// </summary>
-    public class SdkJobsTests
+    public class SdkJobsTests : IDisposable
     {
         private const string Unactivated = "127.0.0.12", Encoder = "127.0.0.16", Camera = "127.0.0.17", ResetCamera = "127.0.0.18";
         // No device answers here until ChangeIpForDevice moves one there.
@@ -24,6 +24,11 @@ namespace Tests
         {
             CoordinatorText.Initialize("en");
             Builder.Build();
+        }
+
+        public void Dispose()
+        {
+            Builder.FormMain.Dispose();
         }
 
         private static CoordinatorDeviceManager Coordinator
@@ -46,7 +51,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// The device that discovery lists at the address, with the credentials a user enters (SignIn).
+        /// Shows the main window, whose Load starts discovery as at the program's start, and returns
+        /// the device listed at the address with the credentials a user enters (SignIn).
         /// </summary>
         private static Device Discover(string ip, string password = CameraPassword)
         {
@@ -54,7 +60,7 @@ namespace Tests
             // background workers report back through it, outside xunit's own, which would wait for them.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Device device = null;
-            Coordinator.StartListening();
+            Builder.FormMain.Show();
             Assert.True(WaitFor(() => (device = Coordinator.Devices.FirstOrDefault(d => d.IPAddress == ip)) != null));
             return SignIn(device, password);
         }
@@ -87,6 +93,11 @@ namespace Tests
             return id >= 0;
         }
 
+        private static DataGridViewRow ListedAt(string ip)
+        {
+            return Builder.FormDeviceDiscovery.Grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (string)r.Cells[2].Value == ip);
+        }
+
         private static void AssertTaskReported(Device device, TextId task)
         {
             Assert.True(WaitFor(() => Builder.FormMain.LabelTask.Text == device.IPAddress + ": " + CoordinatorText.GetText(task)));
@@ -95,17 +106,12 @@ namespace Tests
         [Fact]
         public void StartedProgramListsTheSimulatedDevicesWithModelSerialAndFirmware()
         {
-            using (Builder.FormMain)
-            {
-                Builder.FormMain.Show();
-                DataGridView grid = Builder.FormDeviceDiscovery.Grid;
-                Func<string, DataGridViewRow> row = ip => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (string)r.Cells[2].Value == ip);
-                Assert.True(WaitFor(() => row("127.0.0.10") != null && row(Camera) != null));
-                Assert.Equal(new object[] { "TVN2208", "TVN2208-0820260101AAWR000000001", "V4.1.0build 260101" },
-                    row("127.0.0.10").Cells.Cast<DataGridViewCell>().Skip(4).Select(c => c.Value));
-                Assert.Equal(new object[] { "TVC5202", "TVC5202-0120260101AAWR000000017", "V5.5.0build 250601" },
-                    row(Camera).Cells.Cast<DataGridViewCell>().Skip(4).Select(c => c.Value));
-            }
+            Discover(Camera);
+            Assert.True(WaitFor(() => ListedAt("127.0.0.10") != null && ListedAt(Camera) != null));
+            Assert.Equal(new object[] { "TVN2208", "TVN2208-0820260101AAWR000000001", "V4.1.0build 260101" },
+                ListedAt("127.0.0.10").Cells.Cast<DataGridViewCell>().Skip(4).Select(c => c.Value));
+            Assert.Equal(new object[] { "TVC5202", "TVC5202-0120260101AAWR000000017", "V5.5.0build 250601" },
+                ListedAt(Camera).Cells.Cast<DataGridViewCell>().Skip(4).Select(c => c.Value));
         }
 
         [Fact]
@@ -204,6 +210,7 @@ namespace Tests
         public void ChangeIpForDeviceMovesItAndTestChangeIpKeepsIt()
         {
             Device device = Discover(Camera);
+            Assert.True(WaitFor(() => ListedAt(ResetCamera) != null));
             Assert.True(Coordinator.TestChangeIpForDevice(device));
             Assert.Equal(DeviceStatus.SuccessIpChange, device.Status);
             Assert.True(CanLogIn(Camera, CameraPassword));
@@ -214,6 +221,7 @@ namespace Tests
             Assert.True(Coordinator.ChangeIpForDevice(device));
             AssertTaskReported(device, TextId.FormApps_ButtonChangeIp);
             Assert.True(CanLogIn(FreeAddress, CameraPassword));
+            Assert.True(WaitFor(() => ListedAt(FreeAddress) != null));
             device = SignIn(Rediscover(device));
             Assert.Equal(FreeAddress, device.IPAddress);
             device.IPAddress = Camera;

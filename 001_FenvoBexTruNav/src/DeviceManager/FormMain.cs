@@ -14,6 +14,7 @@ namespace DeviceManager
         private readonly CustomTabControl _tabs = new CustomTabControl();
         internal readonly ToolStripStatusLabel LabelTask = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
         internal readonly ToolStripStatusLabel LabelCloud = new ToolStripStatusLabel();
+        private readonly System.Windows.Forms.Timer _listTimer = new System.Windows.Forms.Timer { Interval = 500 };
 
         public FormMain()
         {
@@ -36,7 +37,10 @@ namespace DeviceManager
             coordinator.SetIpSuccess += (device, message) => OnUiThread(() => ShowTaskMessage(device, message));
             coordinator.SetIpFailed += (device, message) => OnUiThread(() => ShowTaskMessage(device, message));
             coordinator.CloudStatusChanged += isOnline => LabelCloud.Text = isOnline ? "Firmware server online" : "Firmware server offline";
+            // Entries changed in place (address, activation, password) are flagged in NeedsRefresh.
+            _listTimer.Tick += (sender, e) => ReloadChangedList(coordinator);
             Load += FormMain_Load;
+            Disposed += (sender, e) => _listTimer.Dispose();
         }
 
         /// <summary>
@@ -53,8 +57,18 @@ namespace DeviceManager
         private void FormMain_Load(object sender, EventArgs e)
         {
             Builder.CoordinatorDeviceManager.StartListening();
+            _listTimer.Start();
             // The catalogue request may wait for the server's timeout, so it runs off this thread.
             ThreadPool.QueueUserWorkItem(state => Builder.CoordinatorDeviceManager.PopulateFirmwareListing());
+        }
+
+        private void ReloadChangedList(CoordinatorDeviceManager coordinator)
+        {
+            if (coordinator.NeedsRefresh)
+            {
+                coordinator.NeedsRefresh = false;
+                Builder.FormDeviceDiscovery.UpdateListTruNav();
+            }
         }
 
         private void ShowTaskMessage(Device device, string message)

@@ -783,13 +783,13 @@ namespace DeviceManager
         public int GetBitRateKbpsMain()
         {
             int bitRateKbpsMain = 0;
-            // SelectedValue is the bound ResolutionMap. Its BitRates list is indexed by the
-            // frame-rate combo's position, so both lists must be kept in the same order.
+            // SelectedValue is the bound ResolutionMap. Its BitRates are indexed like the full
+            // frame-rate list, whose head GetCameraData may have cut off at the camera's maximum.
             ResolutionMap map = (ResolutionMap)ComboBoxResolutionMain.SelectedValue;
             int index = ComboBoxFrameRateMain.SelectedIndex;
             if (index > -1 && map != null)
             {
-                bitRateKbpsMain = map.BitRates[index];
+                bitRateKbpsMain = map.BitRates[index + map.BitRates.Count - ComboBoxFrameRateMain.Items.Count];
             }
             // Quality index 3 is the baseline and is left unscaled. Example: 3000 kbps becomes
             // 6000 at index 5, 3990 at 4, 1800 at 2 and 990 at 1 or 0.

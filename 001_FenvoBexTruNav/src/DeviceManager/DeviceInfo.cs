@@ -22,6 +22,7 @@ namespace DeviceManager
         public NetworkInterfaceListNetworkInterface[] NetworkInterface;
     }
 
+    [XmlRoot("NetworkInterface")]
     public class NetworkInterfaceListNetworkInterface
     {
         public string id;

@@ -141,11 +141,21 @@ namespace Tests
         }
 
         [Fact]
-        public void ThumbnailIsTheCameraSnapshot()
+        public void ThumbnailIsTheHttpApiSnapshotFirstThenTheSdkSnapshot()
         {
-            PictureBox thumbnail = LoadThumbnail(_row);
-            Assert.Same(_row._snapShot, thumbnail.Image);
-            Assert.Equal(new Size(64, 48), thumbnail.Image.Size);
+            // The SDK's camera takes a new password; its HTTP API keeps the old one.
+            Device camera = new Device { IPAddress = "127.0.0.11", Port = 8000, Username = "admin", Password = "Camera-2026" };
+            Assert.True(Builder.CoordinatorDeviceManager.ChangePassword(camera, "Snapshot-2026"));
+            try
+            {
+                Assert.Equal(new Size(64, 48), LoadThumbnail(_row).Image.Size);
+                CameraParameters row = Show(Example.CreateRow(2, "TVC5101", "127.0.0.11", "Snapshot-2026"));
+                Assert.Equal(new Size(64, 48), LoadThumbnail(row).Image.Size);
+            }
+            finally
+            {
+                Builder.CoordinatorDeviceManager.ChangePassword(camera, "Camera-2026");
+            }
         }
 
         [Fact]

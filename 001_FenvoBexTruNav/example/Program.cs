@@ -9,7 +9,7 @@ namespace CameraParametersExample
 {
     /// <summary>
     /// The CameraParameters control's example: two channel rows of a recorder on a form, with small
-    /// H.264 and H.265 tables, each row fetching its camera's thumbnail from the device SDK stand-in.
+    /// H.264 and H.265 tables, each row fetching its camera's thumbnail from the simulated devices.
     /// </summary>
     public static class Program
     {

@@ -209,7 +209,7 @@ namespace DeviceManager
                     // not modified, use the local copy
                     xmlString = File.ReadAllText(filePath);
                 }
-                this.Firmwares = (FirmwareXml)Helper.GetDeserializedObjectFromXml(typeof(FirmwareXml), xmlString);
+                this.Firmwares = (FirmwareXml)DeserializeFromXml(typeof(FirmwareXml), xmlString);
                 return true;
             }
             catch
@@ -721,7 +721,7 @@ namespace DeviceManager
                 int.TryParse( words[0].Replace("V",string.Empty).Trim(), out temp);
                 info.Major = temp;
 
-                string[] minorWords = words[1].Split(' ');
+                string[] minorWords = words[1].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 temp = -1;
                 int.TryParse(minorWords[0].Trim(), out temp);
                 info.Minor = temp;
@@ -2113,7 +2113,7 @@ namespace DeviceManager
         public Sdk.TruVisionEzDdnsResponse ResolveEzDdns(string hostUrl)
         {
             string xml = SendRequestMessage(hostUrl);
-            return (Sdk.TruVisionEzDdnsResponse)Helper.GetDeserializedObjectFromXml(typeof(Sdk.TruVisionEzDdnsResponse), xml);
+            return (Sdk.TruVisionEzDdnsResponse)DeserializeFromXml(typeof(Sdk.TruVisionEzDdnsResponse), xml);
         }
 
         /// <summary>
@@ -3402,7 +3402,7 @@ namespace DeviceManager
             Device device = new Device();
             device.Model = hardwareInfo.Model;
             device.IPAddress = hardwareInfo.IpAddress.ToString();
-            device.MacAddress = Helper.FormattedMacAddress(hardwareInfo.MacAddress);
+            device.MacAddress = Driver.FormattedMacAddress(hardwareInfo.MacAddress);
             device.Gateway = hardwareInfo.Gateway.ToString();
             device.Type = DeviceType.IFS;
             device.Firmware = hardwareInfo.FirmwareVersion;
@@ -3503,7 +3503,7 @@ namespace DeviceManager
             Device device = new Device();
             device.Model = hardwareInfo.Model;
             device.IPAddress = hardwareInfo.IpAddress.ToString();
-            device.MacAddress = Helper.FormattedMacAddress(hardwareInfo.MacAddress);
+            device.MacAddress = Driver.FormattedMacAddress(hardwareInfo.MacAddress);
             device.Type = DeviceType.TruPortal;
             device.Firmware = hardwareInfo.FirmwareVersion;
             device.Activated = true;
@@ -3542,7 +3542,7 @@ namespace DeviceManager
             Device device = new Device();
             device.Model = hardwareInfo.Model;
             device.IPAddress = hardwareInfo.IpAddress.ToString();
-            device.MacAddress = Helper.FormattedMacAddress(hardwareInfo.MacAddress);
+            device.MacAddress = Driver.FormattedMacAddress(hardwareInfo.MacAddress);
             device.Gateway = hardwareInfo.Gateway.ToString();
             device.SerialNumber = hardwareInfo.SerialNumber;
             device.Type = DeviceType.Intrusion;
@@ -3630,7 +3630,7 @@ namespace DeviceManager
             Device device = new Device();
             device.Model = hardwareInfo.Model;
             device.IPAddress = hardwareInfo.IpAddress.ToString();
-            device.MacAddress = Helper.FormattedMacAddress(hardwareInfo.MacAddress);
+            device.MacAddress = Driver.FormattedMacAddress(hardwareInfo.MacAddress);
             if (hardwareInfo.Gateway != null)
             {
                 device.Gateway = hardwareInfo.Gateway.ToString();
@@ -4527,7 +4527,7 @@ namespace DeviceManager
             {
                 return;
             }
-            _dispatcher.BeginInvoke(new BoolHandler(CloudStatusChanged), isOnline);
+            _dispatcher.BeginInvoke(DispatcherPriority.Normal, new BoolHandler(CloudStatusChanged), isOnline);
         }
 
         private void FireDeviceFound(Device device, int count)
@@ -4599,7 +4599,7 @@ namespace DeviceManager
             {
                 return;
             }
-            _dispatcher.BeginInvoke(new DeviceMessageHandler(DeviceManagerTaskCompleted), device, message);
+            _dispatcher.BeginInvoke(DispatcherPriority.Normal, new DeviceMessageHandler(DeviceManagerTaskCompleted), device, message);
         }
 
         /// <summary>
@@ -5078,7 +5078,7 @@ namespace DeviceManager
             {
                 return;
             }
-            _dispatcher.BeginInvoke(new DeviceHandler(DeviceUpdated), d, count);
+            _dispatcher.BeginInvoke(DispatcherPriority.Normal, new DeviceHandler(DeviceUpdated), d, count);
         }
 
         public void FireDevicePasswordChanged(Device d, int count)
@@ -5087,7 +5087,7 @@ namespace DeviceManager
             {
                 return;
             }
-            _dispatcher.BeginInvoke(new DeviceHandler(DevicePasswordChanged), d, count);
+            _dispatcher.BeginInvoke(DispatcherPriority.Normal, new DeviceHandler(DevicePasswordChanged), d, count);
         }
 
         #endregion

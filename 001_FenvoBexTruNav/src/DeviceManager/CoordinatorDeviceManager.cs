@@ -3367,7 +3367,7 @@ namespace DeviceManager
 
         private void Ifs_IpChangeFailed(HardwareInfo info, string message)
         {
-            Device device = GetDeviceByMac(info.MacAddress.ToString());
+            Device device = GetDeviceByMac(Driver.FormattedMacAddress(info.MacAddress));
             if (device != null)
             {
                 if (message.StartsWith("Password Error"))
@@ -3384,7 +3384,7 @@ namespace DeviceManager
 
         private void Ifs_IpChangeSuccess(HardwareInfo info, string message)
         {
-            Device device = GetDeviceByMac(info.MacAddress.ToString());
+            Device device = GetDeviceByMac(Driver.FormattedMacAddress(info.MacAddress));
             if (device != null)
             {
                 device.Status = DeviceStatus.SuccessIpChange;

@@ -17,9 +17,9 @@ SWITCHES = [
 ]
 
 
-def udp_responder(port, answer):
+def udp_responder(port, answer, reply_port=None):
     """Listens on 0.0.0.0:port; answer(data) gives (address, reply) pairs, each sent from a socket
-    bound to that address to the sender's address and port."""
+    bound to that address: to the sender's address and port, or broadcast on loopback to reply_port."""
     listener = socket.socket(socket.AF_INET, socket.SOCK_DGRAM)
     listener.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
     listener.setsockopt(socket.SOL_SOCKET, socket.SO_BROADCAST, 1)
@@ -30,8 +30,9 @@ def udp_responder(port, answer):
             data, sender = listener.recvfrom(2048)
             for address, reply in answer(data):
                 with socket.socket(socket.AF_INET, socket.SOCK_DGRAM) as out:
+                    out.setsockopt(socket.SOL_SOCKET, socket.SO_BROADCAST, 1)
                     out.bind((address, 0))
-                    out.sendto(reply, sender)
+                    out.sendto(reply, sender if reply_port is None else ("127.255.255.255", reply_port))
 
     threading.Thread(target=run, daemon=True).start()
 
@@ -128,4 +129,5 @@ def start():
         switch.update(mask="255.0.0.0", gateway="127.0.0.1", password="admin",
                       pages={"config/ntp": {}, "config/time_dst": {}})
         serve_pages(switch)
-    udp_responder(62630, lambda data: list(answer(data)))
+    # The driver listens for replies on its own port, 62631, so the switches broadcast them there.
+    udp_responder(62630, lambda data: list(answer(data)), 62631)

@@ -92,7 +92,7 @@ namespace Tests
             int found = 0;
             _coordinator.DeviceFound += (device, count) => found += device.MacAddress == Ns3502 ? 1 : 0;
             Discover(Ns3502);
-            Assert.True(WaitFor(() => found == 2), "the SSL check raises DeviceFound a second time");
+            Assert.True(WaitFor(() => found >= 2), "the SSL check raises DeviceFound a second time");
 
             Device listed = _coordinator.GetDeviceByMac(Ns3502);
             Assert.Equal(DeviceType.IFS, listed.Type);

@@ -10,6 +10,7 @@ import sys
 import threading
 
 MODULES = [
+    "isapi",
     "switch",
     "intrusion",
 ]

@@ -11,6 +11,8 @@ import threading
 
 MODULES = [
     "isapi",
+    "switch",
+    "intrusion",
 ]
 
 if __name__ == "__main__":

@@ -106,7 +106,7 @@ class ControlHandler(Handler):
             firmware["server"].shutdown()
             firmware["server"].server_close()
             firmware["server"] = None
-        threading.Timer(seconds, firmware_up).start()
+        threading.Timer(seconds, firmware_up).start() if seconds > 0 else firmware_up()
         self.reply(200, b"down for %g s\n" % seconds)
 
 

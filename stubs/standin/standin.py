@@ -11,6 +11,7 @@ import threading
 
 MODULES = [
     "cloud",
+    "isapi",
 ]
 
 if __name__ == "__main__":

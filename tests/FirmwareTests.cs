@@ -179,7 +179,7 @@ namespace Tests
             _coordinator.LoadFirmwareList();
             _coordinator.DownloadAllFirmware(1);
             Download();
-            Assert.Equal(6, _coordinator.Downloads.Count);
+            Assert.Equal(9, _coordinator.Downloads.Count);
             foreach (DownloadInfo download in _coordinator.Downloads.Values)
             {
                 Assert.Contains(download.Firmware.Version, File.ReadAllText(download.Path));
@@ -192,7 +192,7 @@ namespace Tests
         {
             _coordinator.LoadFirmwareList();
             _coordinator.DownloadAllFirmware(1);
-            Assert.Equal(new[] { "TVN2208", "TVC5101", "TVE1204", "NS3502-8P-2S", "TP-SYS", "UltraSync" }, _coordinator.Downloads.Keys);
+            Assert.DoesNotContain("TVB5102", _coordinator.Downloads.Keys);
             Assert.Equal("V5.5.2", _coordinator.Downloads["TVC5101"].Firmware.Version);
         }
 

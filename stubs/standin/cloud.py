@@ -27,10 +27,13 @@ DDNS = ("127.0.0.51", 443)
 # section, folder, version, models (the first model names the file and keys the download)
 CATALOGUE = [
     ("RecorderFirmware", "Recorder", "V4.1.2", ["TVN2208", "TVN2216"]),
+    ("RecorderFirmware", "Recorder", "V4.2.0", ["TVN2316"]),
+    ("RecorderFirmware", "Recorder", "V4.0.2", ["TVR4404HD"]),
     ("CameraFirmware", "Camera", "V5.5.2", ["TVC5101", "TVB5102"]),
     ("CameraFirmware", "Camera", "V5.4.0", ["TVC5101"]),
     ("CameraFirmware", "Encoder", "V3.2.4", ["TVE1204"]),
     ("IfsFirmware", "IFS", "V1.3.0", ["NS3502-8P-2S"]),
+    ("IfsFirmware", "IFS", "V2.2.0", ["NS5002-24P-4S"]),
     ("TruPortalFirmware", "TruPortal", "V2.1.0", ["TP-SYS"]),
     ("UltraSyncFirmware", "UltraSync", "V1.8.3", ["UltraSync", "NetworX"]),
 ]

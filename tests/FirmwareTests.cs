@@ -179,7 +179,7 @@ namespace Tests
             _coordinator.LoadFirmwareList();
             _coordinator.DownloadAllFirmware(1);
             Download();
-            Assert.Equal(9, _coordinator.Downloads.Count);
+            Assert.Equal(10, _coordinator.Downloads.Count);
             foreach (DownloadInfo download in _coordinator.Downloads.Values)
             {
                 Assert.Contains(download.Firmware.Version, File.ReadAllText(download.Path));

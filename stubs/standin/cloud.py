@@ -34,7 +34,8 @@ CATALOGUE = [
     ("CameraFirmware", "Encoder", "V3.2.4", ["TVE1204"]),
     ("IfsFirmware", "IFS", "V1.3.0", ["NS3502-8P-2S"]),
     ("IfsFirmware", "IFS", "V2.2.0", ["NS5002-24P-4S"]),
-    ("TruPortalFirmware", "TruPortal", "V2.1.0", ["TP-SYS"]),
+    ("TruPortalFirmware", "TruPortal", "V2.5.0", ["AP-100"]),
+    ("TruPortalFirmware", "TruPortal", "V3.1.0", ["AP-200"]),
     ("UltraSyncFirmware", "UltraSync", "V1.8.3", ["UltraSync", "NetworX"]),
 ]
 

@@ -10,6 +10,7 @@ import sys
 import threading
 
 MODULES = [
+    "cloud",
     "isapi",
     "switch",
     "intrusion",

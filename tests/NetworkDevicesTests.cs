@@ -81,7 +81,8 @@ namespace Tests
         /// </summary>
         private static T OffThisThread<T>(Func<T> job)
         {
-            Task<T> task = Task.Run(job);
+            // A thread of its own: pool threads may all be taken by waits that earlier tests left.
+            Task<T> task = Task.Factory.StartNew(job, TaskCreationOptions.LongRunning);
             Assert.True(WaitFor(() => task.IsCompleted, 15));
             return task.Result;
         }
@@ -248,11 +249,11 @@ namespace Tests
             {
                 listener.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
                 listener.Client.Bind(new IPEndPoint(IPAddress.Any, 62630));
-                listener.Client.ReceiveTimeout = 3000;
+                listener.Client.ReceiveTimeout = 10000;
                 Device device = new Device { MacAddress = "00-30-4f-00-00-3f", IPAddress = "127.0.0.39", Subnet = "255.0.0.0",
                     Gateway = "127.0.0.1", Model = "NS-TEST", Password = "aZ9" };
                 // No switch has this MAC: the driver waits in vain, off this thread.
-                Task.Run(() => planet.ChangeIpAddress(device, ""));
+                Task.Factory.StartNew(() => planet.ChangeIpAddress(device, ""), TaskCreationOptions.LongRunning);
 
                 IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
                 byte[] message;

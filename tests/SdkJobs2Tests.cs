@@ -132,12 +132,12 @@ namespace Tests
         public void SnmpSettingsSetThenGetShowsTheChange()
         {
             Device recorder = Recorder();
-            SnmpConfiguration snmp = new SnmpConfiguration { Enable = true, HostAddress = "127.0.0.60", ReadCommunity = "watch",
+            SnmpConfiguration snmp = new SnmpConfiguration { Enable = true, HostAddress = "127.0.0.1", ReadCommunity = "watch",
                 WriteCommunity = "change", SnmpPort = 1161, TrapPort = 1162 };
             Assert.True(_coordinator.SnmpSettingsSet(recorder, snmp));
             SnmpConfiguration read = _coordinator.SnmpSettingsGet(recorder);
             Assert.True(read.Enable);
-            Assert.Equal("127.0.0.60", read.HostAddress);
+            Assert.Equal("127.0.0.1", read.HostAddress);
             Assert.Equal("watch", read.ReadCommunity);
             Assert.Equal("change", read.WriteCommunity);
             Assert.Equal(1161, read.SnmpPort);

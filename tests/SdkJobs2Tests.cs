@@ -13,8 +13,8 @@ namespace Tests
 {
     /// <summary>
     /// Device jobs of the SDK family (issue 6, second half) run from the program's start against the
-    /// device SDK stand-in (stubs/sdk); devices.txt rows 127.0.0.18 (recorder, IP camera .19) and
-    /// 127.0.0.19 (camera) belong to these tests.
+    /// device SDK stand-in (stubs/sdk); devices.txt rows 127.0.0.18 (recorder, second interface .17, IP
+    /// camera .19) and 127.0.0.19 (camera) belong to these tests.
     /// </summary>
     public class SdkJobs2Tests
     {
@@ -81,6 +81,7 @@ namespace Tests
             Assert.Equal(RecorderMac, info.macAddress);
             Assert.Equal("255.0.0.0", recorder.Subnet);
             Assert.Equal(80, recorder.HttpPort);
+            Assert.Equal(new[] { "127.0.0.18", "127.0.0.17" }, recorder.Nics.Select(nic => nic.IpAddress));
         }
 
         [Fact]
@@ -95,8 +96,9 @@ namespace Tests
         public void GetCamerasAssociatedToDeviceAsksForCredentialsAndReadsEachCamera()
         {
             Device recorder = Recorder();
-            Device found = null;
-            _coordinator.DeviceFound += (device, count) => found = device;
+            // Discovery of the other families reports too, from other threads.
+            List<Device> found = new List<Device>();
+            _coordinator.DeviceFound += (device, count) => { lock (found) found.Add(device); };
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true })
             {
                 timer.Tick += (sender, e) =>
@@ -114,7 +116,7 @@ namespace Tests
                 List<Device> cameras = _coordinator.GetCamerasAssociatedToDevice(recorder, true);
                 Device camera = Assert.Single(cameras);
                 Assert.Equal("127.0.0.19", camera.IPAddress);
-                WaitFor(() => found == camera, 20);
+                WaitFor(() => { lock (found) return found.Contains(camera); }, 20);
                 Assert.Equal("TVC5404-0120260101AAWR000000019", camera.SerialNumber);
                 Assert.StartsWith("V5.", camera.Firmware);
             }
@@ -193,14 +195,9 @@ namespace Tests
                 "<Path>Camera</Path><Version>" + version + "</Version><Models><Model>" + camera.Model + "</Model></Models>" +
                 "</FirmwareDescription></Descriptions></CameraFirmware></FirmwareXml>");
             File.SetLastWriteTime(catalogue, DateTime.Now.AddDays(1));
-            try
-            {
-                Assert.True(_coordinator.LoadFirmwareList());
-            }
-            finally
-            {
-                File.Delete(catalogue);
-            }
+            bool loaded = _coordinator.LoadFirmwareList();
+            File.Delete(catalogue);
+            Assert.True(loaded);
             string path = Path.Combine(CoordinatorLogging.BaseFolder, _coordinator.FindFirmwareInfo(camera).Path);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, content);

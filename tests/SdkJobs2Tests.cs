@@ -13,13 +13,13 @@ namespace Tests
 {
     /// <summary>
     /// Device jobs of the SDK family (issue 6, second half) run from the program's start against the
-    /// device SDK stand-in (stubs/sdk); devices.txt rows 127.0.0.18 (recorder, second interface .17, IP
-    /// camera .19) and 127.0.0.19 (camera) belong to these tests.
+    /// device SDK stand-in (stubs/sdk); the devices.txt rows of 127.0.0.19 belong to these tests: a recorder
+    /// on port 8000 (second interface 127.0.0.119) whose IP camera is the camera on port 8001.
     /// </summary>
     public class SdkJobs2Tests
     {
-        private const string RecorderMac = "00-08-F8-10-00-18";
-        private const string CameraMac = "00-08-F8-10-00-19";
+        private const string RecorderMac = "00-08-F8-10-00-19";
+        private const string CameraMac = "00-08-F8-10-01-19";
         private readonly CoordinatorDeviceManager _coordinator;
 
         public SdkJobs2Tests()
@@ -75,13 +75,13 @@ namespace Tests
         {
             Device recorder = Recorder();
             DeviceInfo info = _coordinator.GetDeviceInfo(recorder);
-            Assert.Equal("TVN1216-0420260101AAWR000000018", info.serialNumber);
+            Assert.Equal("TVN1216-0420260101AAWR000000019", info.serialNumber);
             Assert.Equal("TVN1216", info.model);
             Assert.Equal("V4.0.5 build 250101", info.firmwareVersion);
             Assert.Equal(RecorderMac, info.macAddress);
             Assert.Equal("255.0.0.0", recorder.Subnet);
             Assert.Equal(80, recorder.HttpPort);
-            Assert.Equal(new[] { "127.0.0.18", "127.0.0.17" }, recorder.Nics.Select(nic => nic.IpAddress));
+            Assert.Equal(new[] { "127.0.0.19", "127.0.0.119" }, recorder.Nics.Select(nic => nic.IpAddress));
         }
 
         [Fact]
@@ -115,9 +115,9 @@ namespace Tests
                 };
                 List<Device> cameras = _coordinator.GetCamerasAssociatedToDevice(recorder, true);
                 Device camera = Assert.Single(cameras);
-                Assert.Equal("127.0.0.19", camera.IPAddress);
+                Assert.Equal("127.0.0.19:8001", camera.IPAddress + ":" + camera.Port);
                 WaitFor(() => { lock (found) return found.Contains(camera); }, 20);
-                Assert.Equal("TVC5404-0120260101AAWR000000019", camera.SerialNumber);
+                Assert.Equal("TVC5404-0120260101AAWR000000119", camera.SerialNumber);
                 Assert.StartsWith("V5.", camera.Firmware);
             }
         }

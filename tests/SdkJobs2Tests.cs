@@ -13,13 +13,14 @@ namespace Tests
 {
     /// <summary>
     /// Device jobs of the SDK family (issue 6, second half) run from the program's start against the
-    /// device SDK stand-in (stubs/sdk); the devices.txt rows of 127.0.0.19 belong to these tests: a recorder
-    /// on port 8000 (second interface 127.0.0.119) whose IP camera is the camera on port 8001.
+    /// device SDK stand-in (stubs/sdk). The devices.txt rows that these tests change share the encoder's
+    /// address 127.0.0.14: a recorder on port 8001 (second interface 127.0.0.114) whose IP camera is the
+    /// camera on port 8002.
     /// </summary>
     public class SdkJobs2Tests
     {
-        private const string RecorderMac = "00-08-F8-10-00-19";
-        private const string CameraMac = "00-08-F8-10-01-19";
+        private const string RecorderMac = "00-08-F8-10-01-14";
+        private const string CameraMac = "00-08-F8-10-02-14";
         private readonly CoordinatorDeviceManager _coordinator;
 
         public SdkJobs2Tests()
@@ -75,13 +76,13 @@ namespace Tests
         {
             Device recorder = Recorder();
             DeviceInfo info = _coordinator.GetDeviceInfo(recorder);
-            Assert.Equal("TVN1216-0420260101AAWR000000019", info.serialNumber);
+            Assert.Equal("TVN1216-0420260101AAWR000000114", info.serialNumber);
             Assert.Equal("TVN1216", info.model);
             Assert.Equal("V4.0.5 build 250101", info.firmwareVersion);
             Assert.Equal(RecorderMac, info.macAddress);
             Assert.Equal("255.0.0.0", recorder.Subnet);
-            Assert.Equal(80, recorder.HttpPort);
-            Assert.Equal(new[] { "127.0.0.19", "127.0.0.119" }, recorder.Nics.Select(nic => nic.IpAddress));
+            Assert.Equal(81, recorder.HttpPort);
+            Assert.Equal(new[] { "127.0.0.14", "127.0.0.114" }, recorder.Nics.Select(nic => nic.IpAddress));
         }
 
         [Fact]
@@ -115,9 +116,9 @@ namespace Tests
                 };
                 List<Device> cameras = _coordinator.GetCamerasAssociatedToDevice(recorder, true);
                 Device camera = Assert.Single(cameras);
-                Assert.Equal("127.0.0.19:8001", camera.IPAddress + ":" + camera.Port);
+                Assert.Equal("127.0.0.14:8002", camera.IPAddress + ":" + camera.Port);
                 WaitFor(() => { lock (found) return found.Contains(camera); }, 20);
-                Assert.Equal("TVC5404-0120260101AAWR000000119", camera.SerialNumber);
+                Assert.Equal("TVC5404-0120260101AAWR000000214", camera.SerialNumber);
                 Assert.StartsWith("V5.", camera.Firmware);
             }
         }
@@ -229,7 +230,7 @@ namespace Tests
         {
             Device camera = Camera();
             FirmwareTask task = CataloguedFirmwareTask(camera, "V5.5.2", "firmware V5.5.2 for TVC5404");
-            Assert.Equal("127.0.0.19: TVC5404:Firmware upload-Success", RunUpgrade(task, 90));
+            Assert.Equal("127.0.0.14: TVC5404:Firmware upload-Success", RunUpgrade(task, 90));
             Assert.StartsWith("V5.5.2 build ", camera.Firmware);
             Assert.True(_coordinator.IsFirmwareUpToDate(camera));
             Assert.StartsWith("V5.5.2 build ", _coordinator.GetDeviceInfo(camera).firmwareVersion);

@@ -9,7 +9,9 @@ import os
 import sys
 import threading
 
-MODULES = []
+MODULES = [
+    "truportal",
+]
 
 if __name__ == "__main__":
     sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))

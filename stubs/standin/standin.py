@@ -10,6 +10,10 @@ import sys
 import threading
 
 MODULES = [
+    "cloud",
+    "isapi",
+    "switch",
+    "intrusion",
     "truportal",
 ]
 

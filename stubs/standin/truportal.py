@@ -23,9 +23,9 @@ from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 
 USER, PASSWORD = "admin", "panel1234"
 PANELS = [
-    dict(ip="127.0.0.20", port=80, mac="00:30:4f:00:00:20", serial="AP0020", model="AP-100", firmware="2.4.1"),
-    dict(ip="127.0.0.21", port=80, mac="00:30:4f:00:00:21", serial="AP0021", model="AP-100", firmware="2.4.1"),
-    dict(ip="127.0.0.22", port=443, mac="00:30:4f:00:00:22", serial="AP0022", model="AP-200", firmware="3.0.2"),
+    dict(ip="127.0.0.20", port=80, mac="00:30:4f:00:00:20", serial="AP0020", model="AP-100", firmware="V2.4.1"),
+    dict(ip="127.0.0.21", port=80, mac="00:30:4f:00:00:21", serial="AP0021", model="AP-100", firmware="V2.4.1"),
+    dict(ip="127.0.0.22", port=443, mac="00:30:4f:00:00:22", serial="AP0022", model="AP-200", firmware="V3.0.2"),
 ]
 SERVICE = "_http._tcp.local"
 GROUP = socket.inet_aton("224.0.0.251")
@@ -127,7 +127,8 @@ class Handler(BaseHTTPRequestHandler):
                 serve(panel, fields["IPAddress"])
             except (OSError, ValueError):
                 return self.send(400)
-            threading.Thread(target=lambda: (old.shutdown(), old.server_close()), daemon=True).start()
+            old.shutdown()  # the old address is free once the answer goes out
+            old.server_close()
         panel[group].update(fields)
         self.send(200, self.document(group))
 

@@ -90,7 +90,8 @@ namespace FenvoBex.TruNav.Client
                         case NetworkInterfaceType.Wireless80211:
                         case NetworkInterfaceType.GigabitEthernet:
                             //Technically this might break, but it keeps out odd nics
-                            if (networkInterface.GetIPProperties().MulticastAddresses.Count == 0
+                            // (Mono lists no multicast addresses for any interface: the test is for .NET only.)
+                            if (networkInterface.GetIPProperties().MulticastAddresses.Count == 0 && Type.GetType("Mono.Runtime") == null
                                 || networkInterface.GetIPProperties().GetIPv4Properties() == null)
                                 continue;
 

@@ -14,6 +14,7 @@ MODULES = [
     "isapi",
     "switch",
     "intrusion",
+    "truportal",
 ]
 
 if __name__ == "__main__":

@@ -61,8 +61,13 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Discovery under the context the program's UI thread has: the workers that read found access
+        /// panels report back through it, where xunit's own context would wait for them at the test's end.
+        /// </summary>
         private Device Discover(string model)
         {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             _coordinator.StartListening();
             try
             {

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DeviceManager;
 using FenvoBex.TruNav.Common;
 using Xunit;
+using static Tests.UiThread;
 
 namespace Tests
 {
@@ -62,19 +63,16 @@ namespace Tests
         }
 
         /// <summary>
-        /// Discovery under the context the program's UI thread has: the workers that read found access
-        /// panels report back through it, where xunit's own context would wait for them at the test's end.
+        /// Discovery under the UI thread's context: the workers that read found access panels report
+        /// back through it.
         /// </summary>
         private Device Discover(string model)
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            UseUiContext();
             _coordinator.StartListening();
             try
             {
-                for (int i = 0; i < 100 && _coordinator.Devices.All(d => d.Model != model); i++)
-                {
-                    Thread.Sleep(100);
-                }
+                WaitFor(() => _coordinator.Devices.Any(d => d.Model == model));
                 return _coordinator.Devices.First(d => d.Model == model);
             }
             finally
@@ -96,11 +94,7 @@ namespace Tests
                 _coordinator.StartDownload();
             });
             worker.Start();
-            for (int i = 0; i < 3000 && !worker.Join(10); i++)
-            {
-                Application.DoEvents();
-            }
-            Assert.False(worker.IsAlive);
+            Assert.True(WaitFor(() => !worker.IsAlive, 30));
         }
 
         private static string ShownProgress(string file)

@@ -9,6 +9,7 @@ using DeviceManager;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
+using static Tests.UiThread;
 
 namespace Tests
 {
@@ -75,20 +76,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the UI thread's messages, where the workers report, until done() holds.
-        /// </summary>
-        private static bool Until(Func<bool> done, int seconds)
-        {
-            return SpinWait.SpinUntil(() => { Application.DoEvents(); return done(); }, TimeSpan.FromSeconds(seconds));
-        }
-
-        /// <summary>
         /// Waits for the import's outcome on both forms; they must agree.
         /// </summary>
         private static string Outcome(int seconds = 30)
         {
             Label wizard = Builder.FormRecordingWizard.Controls.OfType<Label>().Single();
-            Assert.True(Until(() => wizard.Text.Length > 0, seconds), "no import outcome");
+            Assert.True(WaitFor(() => wizard.Text.Length > 0, seconds), "no import outcome");
             Assert.Equal(wizard.Text, Builder.FormDeviceDiscovery.Controls.OfType<Label>().Single().Text);
             return wizard.Text.Trim();
         }
@@ -206,7 +199,7 @@ namespace Tests
             PictureBox thumbnail = parameters.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.OfType<Control>()))
                 .OfType<PictureBox>().Single();
             parameters.LoadThumbnailAsync();
-            Assert.True(Until(() => thumbnail.Image != null, 10));
+            Assert.True(WaitFor(() => thumbnail.Image != null, 10));
             Assert.Equal(64, thumbnail.Image.Width);
         }
     }

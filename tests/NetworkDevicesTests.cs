@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using DeviceManager;
 using FenvoBex.TruNav.Client;
 using Xunit;
+using static Tests.UiThread;
 
 namespace Tests
 {
@@ -30,29 +31,9 @@ namespace Tests
             _coordinator = Builder.CoordinatorDeviceManager;
         }
 
-        /// <summary>
-        /// Driver events reach the thread that built the coordinator through its message queue, so
-        /// this thread pumps it while waiting.
-        /// </summary>
-        private static bool WaitFor(Func<bool> condition, int seconds = 10)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!condition() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return condition();
-        }
-
-        /// <summary>
-        /// The context is the one the program's UI thread has, so the coordinator's background
-        /// workers report back through the queue that WaitFor pumps; under xunit's own context the
-        /// test would wait for every worker still running when it ends.
-        /// </summary>
         private Device Discover(string mac)
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            UseUiContext();
             _coordinator.StartListening();
             Assert.True(WaitFor(() => _coordinator.GetDeviceByMac(mac) != null), mac + " not found");
             return _coordinator.GetDeviceByMac(mac);
@@ -81,8 +62,7 @@ namespace Tests
         /// </summary>
         private static T OffThisThread<T>(Func<T> job)
         {
-            // A thread of its own: pool threads may all be taken by waits that earlier tests left.
-            Task<T> task = Task.Factory.StartNew(job, TaskCreationOptions.LongRunning);
+            Task<T> task = Task.Run(job);
             Assert.True(WaitFor(() => task.IsCompleted, 15));
             return task.Result;
         }
@@ -253,7 +233,7 @@ namespace Tests
                 Device device = new Device { MacAddress = "00-30-4f-00-00-3f", IPAddress = "127.0.0.39", Subnet = "255.0.0.0",
                     Gateway = "127.0.0.1", Model = "NS-TEST", Password = "aZ9" };
                 // No switch has this MAC: the driver waits in vain, off this thread.
-                Task.Factory.StartNew(() => planet.ChangeIpAddress(device, ""), TaskCreationOptions.LongRunning);
+                Task.Run(() => planet.ChangeIpAddress(device, ""));
 
                 IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
                 byte[] message;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DeviceManager;
 using FenvoBex.TruNav.Common;
 using Xunit;
+using static Tests.UiThread;
 
 namespace Tests
 {
@@ -31,31 +32,14 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the UI thread's messages and dispatcher until the condition holds.
-        /// </summary>
-        private static void WaitFor(Func<bool> condition, int seconds)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!condition())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Program.PumpDispatcher(null, EventArgs.Empty);
-                Thread.Sleep(50);
-            }
-        }
-
-        /// <summary>
         /// The device as discovery lists it, with the credentials the user enters.
         /// </summary>
         private Device Discover(string mac, string username, string password)
         {
-            // The forms call the jobs on the UI thread, whose context runs the workers' completions;
-            // under xunit the test thread has another one.
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            UseUiContext();
             _coordinator.StartListening();
             Device device = null;
-            WaitFor(() => (device = _coordinator.GetDeviceByMac(mac)) != null, 10);
+            Assert.True(WaitFor(() => (device = _coordinator.GetDeviceByMac(mac)) != null));
             device.Username = username;
             device.Password = password;
             return device;
@@ -117,7 +101,7 @@ namespace Tests
                 List<Device> cameras = _coordinator.GetCamerasAssociatedToDevice(recorder, true);
                 Device camera = Assert.Single(cameras);
                 Assert.Equal("127.0.0.14:8002", camera.IPAddress + ":" + camera.Port);
-                WaitFor(() => { lock (found) return found.Contains(camera); }, 20);
+                Assert.True(WaitFor(() => { lock (found) return found.Contains(camera); }, 20));
                 Assert.Equal("TVC5404-0120260101AAWR000000214", camera.SerialNumber);
                 Assert.StartsWith("V5.", camera.Firmware);
             }
@@ -213,7 +197,7 @@ namespace Tests
             try
             {
                 _coordinator.FirmwareUpload(task);
-                WaitFor(() => Builder.FormMain.LabelTask.Text != string.Empty, seconds);
+                Assert.True(WaitFor(() => Builder.FormMain.LabelTask.Text != string.Empty, seconds));
             }
             finally
             {
@@ -251,7 +235,7 @@ namespace Tests
             // A file that is not there: the upload does not start and the SDK's error is shown.
             task = new FirmwareTask { Device = camera, FirmwarePath = task.FirmwarePath };
             _coordinator.FirmwareUpload(task);
-            WaitFor(() => task.TaskStatus == Sdk.FirmwareUpgradeStatus.FailedUpgrading, 10);
+            Assert.True(WaitFor(() => task.TaskStatus == Sdk.FirmwareUpgradeStatus.FailedUpgrading));
             Assert.Equal("Failed upgrading [Error Code = FileError]", task.Status);
         }
     }

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DeviceManager;
 using Xunit;
+using static Tests.UiThread;
 
 namespace Tests
 {
@@ -37,28 +38,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the UI thread's queues, as the started program does, until the condition holds or 10 s pass.
-        /// </summary>
-        private static bool WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 200 && !condition(); i++)
-            {
-                Application.DoEvents();
-                Program.PumpDispatcher(null, EventArgs.Empty);
-                Thread.Sleep(50);
-            }
-            return condition();
-        }
-
-        /// <summary>
         /// Shows the main window, whose Load starts discovery as at the program's start, and returns
         /// the device listed at the address with the credentials a user enters (SignIn).
         /// </summary>
         private static Device Discover(string ip, string password = CameraPassword)
         {
-            // The jobs run under the UI thread's context, as in the started program: the coordinator's
-            // background workers report back through it, outside xunit's own, which would wait for them.
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            UseUiContext();
             Device device = null;
             Builder.FormMain.Show();
             Assert.True(WaitFor(() => (device = Coordinator.Devices.FirstOrDefault(d => d.IPAddress == ip)) != null));

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DeviceManager;
 using Xunit;
+using static Tests.UiThread;
 
 namespace Tests
 {
@@ -30,20 +31,13 @@ namespace Tests
         /// </summary>
         private static Device Discover(string ip)
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            UseUiContext();
             Builder.CoordinatorDeviceManager.SendProbeMessage();
-            for (int i = 0; i < 300; i++)
-            {
-                Application.DoEvents();
-                Device device = Builder.CoordinatorDeviceManager.Devices.FirstOrDefault(d => d.Type == DeviceType.TruPortal && d.IPAddress == ip);
-                if (device != null)
-                {
-                    device.Password = Password;
-                    return device;
-                }
-                Thread.Sleep(100);
-            }
-            throw new TimeoutException("No panel listed at " + ip);
+            Device device = null;
+            Assert.True(WaitFor(() => (device = Builder.CoordinatorDeviceManager.Devices.FirstOrDefault(d => d.Type == DeviceType.TruPortal && d.IPAddress == ip)) != null, 30),
+                "No panel listed at " + ip);
+            device.Password = Password;
+            return device;
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace Tests
         /// </summary>
         private Device Discover(string model)
         {
-            UseUiContext();
+            ActAsUiThread();
             _coordinator.StartListening();
             try
             {

@@ -33,7 +33,7 @@ namespace Tests
 
         private Device Discover(string mac)
         {
-            UseUiContext();
+            ActAsUiThread();
             _coordinator.StartListening();
             Assert.True(WaitFor(() => _coordinator.GetDeviceByMac(mac) != null), mac + " not found");
             return _coordinator.GetDeviceByMac(mac);

@@ -36,7 +36,7 @@ namespace Tests
         /// </summary>
         private Device Discover(string mac, string username, string password)
         {
-            UseUiContext();
+            ActAsUiThread();
             _coordinator.StartListening();
             Device device = null;
             Assert.True(WaitFor(() => (device = _coordinator.GetDeviceByMac(mac)) != null));

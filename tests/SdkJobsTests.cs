@@ -43,7 +43,7 @@ namespace Tests
         /// </summary>
         private static Device Discover(string ip, string password = CameraPassword)
         {
-            UseUiContext();
+            ActAsUiThread();
             Device device = null;
             Builder.FormMain.Show();
             Assert.True(WaitFor(() => (device = Coordinator.Devices.FirstOrDefault(d => d.IPAddress == ip)) != null));

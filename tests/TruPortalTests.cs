@@ -31,7 +31,7 @@ namespace Tests
         /// </summary>
         private static Device Discover(string ip)
         {
-            UseUiContext();
+            ActAsUiThread();
             Builder.CoordinatorDeviceManager.SendProbeMessage();
             Device device = null;
             Assert.True(WaitFor(() => (device = Builder.CoordinatorDeviceManager.Devices.FirstOrDefault(d => d.Type == DeviceType.TruPortal && d.IPAddress == ip)) != null, 30),

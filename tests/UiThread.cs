@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using DeviceManager;
+using Xunit;
 
 namespace Tests
 {
@@ -12,13 +13,16 @@ namespace Tests
     internal static class UiThread
     {
         /// <summary>
-        /// The context the program's UI thread has: the coordinator's background workers report back
-        /// through the queue that WaitFor pumps; under xunit's own context the test would wait for
-        /// every worker still running when it ends.
+        /// Makes this thread the program's UI thread. It gets the context that thread has: the
+        /// coordinator's background workers report back through the queue that WaitFor pumps; under
+        /// xunit's own context the test would wait for every worker still running when it ends. And the
+        /// device list gets its handle here, as showing the main window makes it: the list then takes
+        /// devices found on other threads (the SDK's) over to this one, instead of changing its rows there.
         /// </summary>
-        public static void UseUiContext()
+        public static void ActAsUiThread()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Assert.NotEqual(IntPtr.Zero, Builder.FormDeviceDiscovery.Handle);
         }
 
         /// <summary>

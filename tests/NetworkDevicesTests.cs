@@ -213,7 +213,8 @@ namespace Tests
                 planet.ResponseReceived(from, PlanetReply(112, "PLANETxx"));
                 Assert.Null(found);
                 planet.ResponseReceived(from, new byte[5]);
-                Assert.IsType<IndexOutOfRangeException>(error);
+                Assert.Null(found);
+                Assert.Null(error);
             }
             finally
             {

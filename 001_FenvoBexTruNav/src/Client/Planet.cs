@@ -78,12 +78,12 @@ namespace FenvoBex.TruNav.Client
 
         protected override void HandleResponse(IPEndPoint endPoint, byte[] response)
         {
-            if (response.Length == 0)
+            if (response.Length < 10)
             {
                 return;
             }
 
-            // Packets shorter than eight bytes skip the header check.
+            // Every packet that reaches here is long enough for the header check.
             if (response.Length >= 8)
             {
                 // Make sure the header of each response says that it came from a Planet device.

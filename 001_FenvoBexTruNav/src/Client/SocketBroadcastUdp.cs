@@ -93,11 +93,26 @@ namespace FenvoBex.TruNav.Client
 
 		public void Start(string threadName)
 		{
+			if (_listenerThread != null && _stopRequested)
+			{
+				// The previous listener closes the socket when it ends; wait for it, then open a new one.
+				_listenerThread.Join();
+				OpenClient();
+			}
+
 			_stopRequested = false;
 			_listenerThread = new Thread(ProcessIncomingMessages);
 			_listenerThread.Name = threadName;
 			_listenerThread.IsBackground = true;
 			_listenerThread.Start();
+		}
+
+		private void OpenClient()
+		{
+			_udpClient = new UdpClient(AddressFamily.InterNetwork);
+			_udpClient.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+			_udpClient.Client.Bind(new IPEndPoint(IPAddress.Any, _listenerPort));
+			_udpClient.EnableBroadcast = true;
 		}
 
 		#region Send

@@ -29,6 +29,8 @@ namespace FenvoBex.TruNav.Client
         }
 
         private List<UdpClient> _udpClients = new List<UdpClient>();
+        // The interface each socket joined the group on, to leave it there.
+        private Dictionary<UdpClient, int> _interfaceIndexes = new Dictionary<UdpClient, int>();
         public SocketMulticastUdp(IPAddress multicastAddress, int remotePort, int localPort)
         {
             _multicastEndPoint = new IPEndPoint(multicastAddress, remotePort);
@@ -50,8 +52,10 @@ namespace FenvoBex.TruNav.Client
                     // A socket that fails to bind or join is left out. If all fail, Send sends
                     // nothing and nothing is received.
                     udpClient.Client.Bind(localEndPoint);
-                    udpClient.JoinMulticastGroup(multicastAddress);
+                    udpClient.Client.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership,
+                        new MulticastOption(multicastAddress, nic.GetIPProperties().GetIPv4Properties().Index));
                     _udpClients.Add(udpClient);
+                    _interfaceIndexes[udpClient] = nic.GetIPProperties().GetIPv4Properties().Index;
                 }
                 catch { }
             }
@@ -185,7 +189,8 @@ namespace FenvoBex.TruNav.Client
 				foreach (var udpClient in _udpClients)
 				{
 					// Leaves the group before closing each socket.
-					udpClient.DropMulticastGroup(_multicastEndPoint.Address);
+					udpClient.Client.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.DropMembership,
+						new MulticastOption(_multicastEndPoint.Address, _interfaceIndexes[udpClient]));
 					udpClient.Close();
 				}
 			}

@@ -10,7 +10,7 @@ namespace FenvoBex.TruNav.Client
     public class Zenitel : Driver  
     {
         public Zenitel()
-            : base(EquipmentManufacturer.UltraSync)
+            : base(EquipmentManufacturer.Zenitel)
         {
 
         }

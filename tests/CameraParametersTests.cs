@@ -66,7 +66,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SubStreamAddsItsBitRateAndTurningItOffClearsTheRow()
+        public void SubStreamAddsItsBitRateAndTurningItOffLeavesTheMainStream()
         {
             _row.IncludeSubStream = true;
             Assert.True(_row.ComboBoxResolutionSubStream.Visible);
@@ -78,9 +78,9 @@ namespace Tests
 
             _row.IncludeSubStream = false;
             Assert.False(_row.ComboBoxResolutionSubStream.Visible);
-            Assert.Equal(-1, _row.ResolutionMainIndex);
-            Assert.Equal(0, _row.BitRateKbps);
-            Assert.Equal(0, _row.StoragePerDayGb);
+            Assert.Equal("3840x2160", _row.ResolutionMainText);
+            Assert.Equal(8000, _row.BitRateKbps);
+            Assert.Equal(108.0, _row.StoragePerDayGb);
         }
 
         [Fact]
@@ -107,6 +107,8 @@ namespace Tests
             Assert.False(copy.CopyValuesFrom(_row));
             Assert.Equal("1920x1080", copy.ResolutionMainText);
             Assert.Equal(60, copy.Motion);
+            copy.QualityMainIndex = 3;
+            Assert.Equal(3000, copy.BitRateKbpsMain);
         }
 
         [Fact]

@@ -440,8 +440,8 @@ namespace DeviceManager
 
         private void CheckBoxSubStream_CheckedChanged(object sender, EventArgs e)
         {
-            // Sub-stream controls are shown or hidden before the lists are repopulated or the row
-            // is cleared.
+            // Sub-stream controls are shown or hidden before the lists are repopulated or the
+            // sub-stream values are cleared.
             SubBitRateControlsVisible = CheckBoxSubStream.Checked;
 
             if (CheckBoxSubStream.Checked)
@@ -450,8 +450,10 @@ namespace DeviceManager
             }
             else
             {
-                // Unchecking the sub-stream clears the whole row, main stream included.
-                ClearResults();
+                // Unchecking the sub-stream clears only the sub-stream values.
+                ComboBoxResolutionSubStream.SelectedIndex = -1;
+                ComboBoxFrameRateSubStream.SelectedIndex = -1;
+                BitRateKbpsSubStream = 0;
             }
         }
         
@@ -691,8 +693,7 @@ namespace DeviceManager
         public bool CopyValuesFrom(CameraParameters cameraParameters)
         {
             // _isCopy stops the encoding and sub-stream handlers from repopulating lists and stops
-            // UpdateEstimates from overwriting copied bit rates. It is reset only at the end of
-            // the success path, so it stays set after an early return of false.
+            // UpdateEstimates from overwriting copied bit rates. It is reset before either return.
             _isCopy = true;
 
              string oldresolution = ResolutionMainText;
@@ -712,6 +713,7 @@ namespace DeviceManager
 
                 // On mismatch the old resolution and frame rate are restored and nothing else is
                 // copied.
+                _isCopy = false;
                 return false;
             }
             VideoEncodingnMainIndex = cameraParameters.VideoEncodingnMainIndex;

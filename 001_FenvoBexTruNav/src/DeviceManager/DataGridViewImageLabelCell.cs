@@ -38,12 +38,13 @@ namespace DeviceManager
                 errorText, cellStyle, advancedBorderStyle,
                 paintParts & ~(DataGridViewPaintParts.ContentForeground));
 
-            graphics.DrawImage(Builder.CoordinatorDeviceManager.GetIcon((int)value), p);
+            int code = (value is int) ? (int)value : 0;
+            graphics.DrawImage(Builder.CoordinatorDeviceManager.GetIcon(code), p);
             using(var br = new SolidBrush(color))
             {
                 // The message starts 20 pixels from the cell's left edge, to the right of the icon
                 // drawn at X+2.
-                graphics.DrawString(Builder.CoordinatorDeviceManager.GetMessage((int)value), cellStyle.Font, br, cellBounds.X + 20, cellBounds.Y + 3);
+                graphics.DrawString(Builder.CoordinatorDeviceManager.GetMessage(code), cellStyle.Font, br, cellBounds.X + 20, cellBounds.Y + 3);
             }
         }
         public override object Clone()

@@ -103,6 +103,15 @@ namespace Tests
                     Assert.Equal(new TimeSpan(0, 30, 0), nav.NavDateTime.TimeOfDay);
                 }
             });
+            InCulture("en-NZ", () =>
+            {
+                NavTime nav = new NavTime(new DateTime(1, 1, 1, 15, 4, 5));
+                using (Show(nav))
+                {
+                    Assert.Equal("p.m.", Find<Label>(nav, "labelAMPM").Text);
+                    Assert.Equal(new TimeSpan(15, 4, 5), nav.NavDateTime.TimeOfDay);
+                }
+            });
         }
 
         [Fact]

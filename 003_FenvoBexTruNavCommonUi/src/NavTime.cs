@@ -372,7 +372,7 @@ namespace FenvoBex.TruNav.CommonUi
                 navDateTime = navDateTime.AddSeconds(seconds);
                 // Converts 12-hour text back to 24-hour: 03 PM becomes 15, 12 AM becomes 00, and
                 // 12 PM stays 12.
-                if (this.labelAMPM.Visible && this.labelAMPM.Text == "PM")
+                if (this.labelAMPM.Visible && this.labelAMPM.Text == Thread.CurrentThread.CurrentCulture.DateTimeFormat.PMDesignator)
                 {
                     if (navDateTime.Hour < NavTime.Hours12)
                     {

@@ -190,6 +190,18 @@ namespace Tests
                 Raise(text, "OnKeyPress", minus);
                 Assert.True(minus.Handled);
             }
+            InCulture("de-DE", () =>
+            {
+                RectNumericUpDown fraction = new RectNumericUpDown { DecimalPlaces = 2, Maximum = 100, Value = 1.5m };
+                using (Show(fraction))
+                {
+                    TextBox text = Find<TextBox>(fraction, "textBox");
+                    Assert.Equal("1.5", text.Text);
+                    text.Text = "2.5";
+                    Raise(text, "OnLeave", EventArgs.Empty);
+                    Assert.Equal(2.5m, fraction.Value);
+                }
+            });
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Text;
 using System.Timers;
+using System.Globalization;
 
 
 namespace FenvoBex.TruNav.CommonUi
@@ -87,7 +88,7 @@ namespace FenvoBex.TruNav.CommonUi
         public bool ReadOnly
         {
             get { return numericUpDown.ReadOnly; }
-            set { numericUpDown.ReadOnly = value; }
+            set { numericUpDown.ReadOnly = value; textBox.ReadOnly = value; }
         }
 
         /// <summary>
@@ -138,6 +139,7 @@ namespace FenvoBex.TruNav.CommonUi
             loopTimer.Interval = 250;
             loopTimer.Enabled = false;
             loopTimer.Elapsed += new ElapsedEventHandler(loopTimerEvent);
+            loopTimer.SynchronizingObject = this;
             // AutoReset keeps Elapsed firing until a release disables the timer.
             loopTimer.AutoReset = true;
         }
@@ -211,9 +213,9 @@ namespace FenvoBex.TruNav.CommonUi
  
                 try
                 {
-                    // The text is Value.ToString(), so the decimal's own scale decides the digits
+                    // The text is Value.ToString() in the invariant culture, so the decimal's own scale decides the digits
                     // shown; for example, 1.50m shows "1.50".
-                    textBox.Text = numericUpDown.Value.ToString();
+                    textBox.Text = numericUpDown.Value.ToString(CultureInfo.InvariantCulture);
                 }
                 catch (InvalidOperationException e)
                 {
@@ -230,7 +232,7 @@ namespace FenvoBex.TruNav.CommonUi
         /// </summary>
         private void CheckDecimal()
         {
-            if (DecimalPlaces > 0)
+            if (DecimalPlaces > 0 && !textBox.Text.Contains("."))
             {
                 textBox.Text += ".";
                 for (int i = 0; i < DecimalPlaces; i++)
@@ -423,7 +425,7 @@ namespace FenvoBex.TruNav.CommonUi
             // Decimal.TryParse sets tempValue to 0 on failure, so empty or unparsable text is
             // judged as 0. That value becomes Minimum if below it and Maximum if above it; inside
             // the range, Value and the text stay unchanged.
-            if (Decimal.TryParse(textBox.Text, out tempValue) && (tempValue <= Maximum) && (tempValue >= Minimum))
+            if (Decimal.TryParse(textBox.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out tempValue) && (tempValue <= Maximum) && (tempValue >= Minimum))
             {
                 numericUpDown.Value = tempValue;
 

@@ -213,6 +213,8 @@ namespace Tests
             comboBox.SelectedIndexChanged += (s, e) => sender = s;
             bool dropped = false;
             comboBox.DropDown += (s, e) => dropped = true;
+            bool closed = false;
+            comboBox.DropDownClosed += (s, e) => closed = true;
             using (Show(comboBox))
             {
                 comboBox.SelectedIndex = 1;
@@ -224,6 +226,7 @@ namespace Tests
                 Assert.Equal(comboBox.Width, comboBox.DropDownWidth);
                 Assert.True(dropped);
                 Find<NavComboBox>(comboBox, "navComboBox").DroppedDown = false;
+                Assert.True(closed);
             }
         }
 

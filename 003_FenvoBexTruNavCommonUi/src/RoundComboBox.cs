@@ -468,6 +468,7 @@ namespace FenvoBex.TruNav.CommonUi
             this.navComboBox.SelectedIndexChanged += new System.EventHandler(this.navComboBox_SelectedIndexChanged);
             this.navComboBox.SelectionChangeCommitted += new System.EventHandler(this.navComboBox_SelectionChangeCommitted);
             this.navComboBox.MouseEnter += new System.EventHandler(this.navComboBox_MouseEnter);
+            this.navComboBox.DropDownClosed += new System.EventHandler(this.NavOnDropDownClosed);
             // 
             // panel1
             // 

@@ -265,6 +265,10 @@ namespace Tests
             RoundRadioButton second = new RoundRadioButton { Location = new Point(0, 30) };
             object clicked = null;
             second.Click += (s, e) => clicked = s;
+            int secondChanges = 0;
+            second.CheckedChanged += (s, e) => secondChanges++;
+            bool firstChanged = false;
+            first.CheckedChanged += (s, e) => firstChanged = true;
             using (Show(first, second))
             {
                 NavBitmapButton firstImage = Find<NavBitmapButton>(first, "navBitmapButton1");
@@ -275,6 +279,8 @@ namespace Tests
                 Raise(secondImage, "OnClick", EventArgs.Empty);
                 Assert.True(second.Checked);
                 Assert.False(first.Checked);
+                Assert.True(firstChanged);
+                Assert.Equal(1, secondChanges);
                 Assert.Same(secondImage, clicked);
                 Assert.Equal(ToggleColor.ToArgb(), Pixel(secondImage.Image).ToArgb());
                 Assert.Equal(ImageColor.ToArgb(), Pixel(firstImage.Image).ToArgb());

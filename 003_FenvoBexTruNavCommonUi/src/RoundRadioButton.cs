@@ -14,6 +14,8 @@ namespace FenvoBex.TruNav.CommonUi
     {
         Bitmap check;
         Bitmap noCheck;
+        // Set while a click checks the hidden radio button.
+        bool clicking;
         private IContainer components;
 
         private Label label;
@@ -106,7 +108,8 @@ namespace FenvoBex.TruNav.CommonUi
             check = new Bitmap(navBitmapButton1.ToggleImage);
             noCheck = new Bitmap(navBitmapButton1.Image);
 
-            this.radioButton.CheckedChanged += CheckedChanged;
+            // A click raises CheckedChanged itself, with the clicked image or label as sender.
+            this.radioButton.CheckedChanged += (s, e) => { if (!clicking) NavCheckedChanged(s, e); };
             this.radioButton.Click += Click;
             ImageCheck();
         }
@@ -129,7 +132,9 @@ namespace FenvoBex.TruNav.CommonUi
         /// </summary>
         private void navBitmapButton1_Click(object sender, EventArgs e)
         {
+            clicking = true;
             this.radioButton.NavOnClick(e);
+            clicking = false;
             NavCheckedChanged(sender, e);
             NavClick(sender, e);
         }

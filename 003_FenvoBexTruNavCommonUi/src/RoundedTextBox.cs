@@ -268,7 +268,14 @@ namespace FenvoBex.TruNav.CommonUi
         /// </summary>
         public void RoundConrners()
         {
-            this.Region = System.Drawing.Region.FromHrgn(Win32.CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20));
+            IntPtr hrgn = Win32.CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20);
+            Region oldRegion = this.Region;
+            this.Region = System.Drawing.Region.FromHrgn(hrgn);
+            Win32.DeleteObject(hrgn);
+            if (oldRegion != null)
+            {
+                oldRegion.Dispose();
+            }
 
             this.Refresh();
         }

@@ -47,5 +47,23 @@ namespace FenvoBex.TruNav.CommonUi
                 return lastRegion.GetHrgn(graphics);
             }
         }
+
+        [DllImport("gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObjectGdi(IntPtr hObject);
+
+        /// <summary>
+        /// Deletes a handle from CreateRoundRectRgn once Region.FromHrgn has copied it. Where gdi32
+        /// lacks the function, the handle is lastRegion's own and goes with that region.
+        /// </summary>
+        public static void DeleteObject(IntPtr hObject)
+        {
+            try
+            {
+                DeleteObjectGdi(hObject);
+            }
+            catch (TypeLoadException)
+            {
+            }
+        }
     }
 }

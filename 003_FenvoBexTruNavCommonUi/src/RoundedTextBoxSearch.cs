@@ -137,7 +137,12 @@ namespace FenvoBex.TruNav.CommonUi
         {
             // Clips the control to a rounded rectangle with a 20 by 20 pixel corner ellipse.
             // Resize calls this again so the clip follows the new size.
-            this.Region = Region.FromHrgn(Win32.CreateRoundRectRgn(0, 0, Width, Height, 20, 20));   
+            var hrgn = Win32.CreateRoundRectRgn(0, 0, Width, Height, 20, 20);
+            Region oldRegion = this.Region;
+            this.Region = Region.FromHrgn(hrgn);
+            Win32.DeleteObject(hrgn);
+            if (oldRegion != null)
+                oldRegion.Dispose();
             this.Refresh();
         }
 

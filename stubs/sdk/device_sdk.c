@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native device SDK and device-discovery library that DeviceManager's Sdk class
- * (001_FenvoBexTruNav/src/DeviceManager/Sdk.cs) calls; built as libDeviceSdk.so by DeviceSdk.targets.
+ * (DeviceManager/Sdk.cs) calls; built as libDeviceSdk.so by DeviceSdk.targets.
  * It keeps simulated devices in memory, seeded from a text table (DEVICE_SDK_TABLE, default: the
  * devices.txt next to this library), and does the work from that state: discovery callbacks,
  * login checks, configuration reads and writes, activation, password resets, address changes,

@@ -273,8 +273,8 @@ namespace FenvoBex.TruNav.CommonUi
         {
 
             char ch = e.KeyChar;
-            Char[] cre = ch.ToString().ToCharArray();
-            byte[] asciiBytes = Encoding.ASCII.GetBytes(cre);
+            Char[] keyChars = ch.ToString().ToCharArray();
+            byte[] asciiBytes = Encoding.ASCII.GetBytes(keyChars);
 
             // Accepts digits (48 to 57), backspace (8), Ctrl+C (3), Ctrl+V (22), and '.' (46) only
             // when DecimalPlaces > 0. Everything else is dropped, including '-'. Non-ASCII
@@ -373,17 +373,17 @@ namespace FenvoBex.TruNav.CommonUi
         /// </summary>
         private void textBox_KeyDown(object sender, KeyEventArgs e)
         {
-            int test = e.KeyValue;
+            int keyValue = e.KeyValue;
             // 38 and 40 are the Up and Down key values. A press steps once and starts the same
             // repeat timer as the buttons.
-            if (test == 38)
+            if (keyValue == 38)
             {
                 numericUpDown.UpButton();
                 ButtonUp = true;
                 loopTimer.Enabled = true;
                 e.Handled = true;
             }
-            else if (test == 40)
+            else if (keyValue == 40)
             {
                 numericUpDown.DownButton();
                 ButtonDown = true;

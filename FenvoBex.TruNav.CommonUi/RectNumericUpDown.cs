@@ -374,16 +374,15 @@ namespace FenvoBex.TruNav.CommonUi
         private void textBox_KeyDown(object sender, KeyEventArgs e)
         {
             int keyValue = e.KeyValue;
-            // 38 and 40 are the Up and Down key values. A press steps once and starts the same
-            // repeat timer as the buttons.
-            if (keyValue == 38)
+            // A press of Up or Down steps once and starts the same repeat timer as the buttons.
+            if (keyValue == (int)Keys.Up)
             {
                 numericUpDown.UpButton();
                 ButtonUp = true;
                 loopTimer.Enabled = true;
                 e.Handled = true;
             }
-            else if (keyValue == 40)
+            else if (keyValue == (int)Keys.Down)
             {
                 numericUpDown.DownButton();
                 ButtonDown = true;

@@ -67,10 +67,10 @@ namespace FenvoBex.TruNav.CommonUi
         /// </summary>
         public void SetToolTipAll(Control control, string text)
         {
-            foreach (Control control1 in control.Controls)
+            foreach (Control child in control.Controls)
             {
-                this.toolTip.SetToolTip(control1, text);
-                this.SetToolTipAll(control1, text);
+                this.toolTip.SetToolTip(child, text);
+                this.SetToolTipAll(child, text);
             }
         }
 

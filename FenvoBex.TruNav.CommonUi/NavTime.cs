@@ -260,9 +260,9 @@ namespace FenvoBex.TruNav.CommonUi
         private void AdjustTheTimeByKey(int keyValue)
         {
             // Any other key value leaves the time unchanged.
-            if (keyValue == 38)
+            if (keyValue == (int)Keys.Up)
             { this.SetTheTime(true); }
-            if (keyValue == 40)
+            if (keyValue == (int)Keys.Down)
             { this.SetTheTime(false); }
         }
 

@@ -55,8 +55,8 @@ namespace FenvoBex.TruNav.Client
                 }
                 else
                 {
-                    var message10060 = string.Format("Error in {0}. Details", _threadName, sex.Message);
-                    FireCommandFailed(commandName, hardwareInfo, _remoteEndPoint, new Exception(message10060, sex));
+                    var errorMessage = string.Format("Error in {0}. Details", _threadName, sex.Message);
+                    FireCommandFailed(commandName, hardwareInfo, _remoteEndPoint, new Exception(errorMessage, sex));
                 }
             }
             catch (Exception ex)

@@ -63,8 +63,8 @@ namespace FenvoBex.TruNav.Client
                 }
                 else
                 {
-                    var message10060 = string.Format("Error in {0}. Details", _threadName, sex.Message);
-                    FireCommandFailed(commandName, hardwareInfo, _remoteEndPoint, new Exception(message10060, sex));
+                    var message = string.Format("Error in {0}. Details", _threadName, sex.Message);
+                    FireCommandFailed(commandName, hardwareInfo, _remoteEndPoint, new Exception(message, sex));
                     return null;
                 }
 

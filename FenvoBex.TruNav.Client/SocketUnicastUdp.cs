@@ -48,9 +48,7 @@ namespace FenvoBex.TruNav.Client
                 var localEp = new IPEndPoint(IPAddress.Any, 0);
                 _udpClient.Client.Bind(localEp);
 
-                var retVal = DoSend(commandName, udpMessage, hardwareInfo);
-
-                return retVal;
+                return DoSend(commandName, udpMessage, hardwareInfo);
             }
             catch (SocketException sex)
             {
@@ -90,9 +88,7 @@ namespace FenvoBex.TruNav.Client
             // Must be set before Receive. The first datagram from any sender is returned, not only
             // one from the target.
             _udpClient.Client.ReceiveTimeout = 1000;
-            var bytes = _udpClient.Receive(ref remoteEp);
-
-            return bytes;
+            return _udpClient.Receive(ref remoteEp);
         }
 
         #endregion

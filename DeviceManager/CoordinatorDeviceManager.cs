@@ -1187,21 +1187,21 @@ namespace DeviceManager
                 ptr = Marshal.AllocHGlobal( backupsize );
                 Marshal.StructureToPtr(backupParams, ptr, false);
 
-                int downloadHandle = Sdk.NET_DVR_UploadFile(id, 41, ptr, (uint)backupsize, configurationFilePath);
-                if (downloadHandle < 0)
+                int uploadHandle = Sdk.NET_DVR_UploadFile(id, 41, ptr, (uint)backupsize, configurationFilePath);
+                if (uploadHandle < 0)
                 {
                     // The handle is negative here; the stop call is made anyway, before giving up.
-                    Sdk.NET_DVR_StopUploadFile(downloadHandle);
+                    Sdk.NET_DVR_StopUploadFile(uploadHandle);
                     return false;
                 }
                 else
                 {
                     int progress = 0;
-                    while (this.GetUploadState(downloadHandle, out progress))
+                    while (this.GetUploadState(uploadHandle, out progress))
                     {
                         System.Threading.Thread.Sleep(100);
                     }
-                    Sdk.NET_DVR_UploadClose(downloadHandle);
+                    Sdk.NET_DVR_UploadClose(uploadHandle);
                     if (progress < 100)
                     {
                         return false;
@@ -1225,10 +1225,10 @@ namespace DeviceManager
         /// Returns true only while the upload is still in progress. Every end state, success or
         /// failure, returns false, so the caller tells them apart by the progress value.
         /// </summary>
-        private bool GetUploadState(int dlhandle, out int progress)
+        private bool GetUploadState(int uploadHandle, out int progress)
         {
             string message = string.Empty;
-            int ret = Sdk.NET_DVR_GetUploadState(dlhandle, out progress);
+            int ret = Sdk.NET_DVR_GetUploadState(uploadHandle, out progress);
             switch (ret)
             {
                 case Sdk.NET_SDK_UPLOAD_STATUS.NET_SDK_UPLOAD_STATUS_STOP_UPLOAD:

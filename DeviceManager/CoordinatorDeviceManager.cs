@@ -731,12 +731,12 @@ namespace DeviceManager
                 if(words.Length >= 3)
                 {
                     // has fix pack include it as the Rev
-                    string testString = words[2].Replace("FP", string.Empty).Trim();
-                    int index = testString.IndexOf("build");
-                    string result = testString;
+                    string fixPackText = words[2].Replace("FP", string.Empty).Trim();
+                    int index = fixPackText.IndexOf("build");
+                    string result = fixPackText;
                     if( index != -1)
                     {
-                        result = testString.Substring(0, index);
+                        result = fixPackText.Substring(0, index);
                     }
                     temp = -1;
                     int.TryParse( result.Trim(), out temp);
@@ -745,12 +745,12 @@ namespace DeviceManager
                 else
                 {
                     // Fix pack number as Rev is last word minus FP
-                    string testString = minorWords[1].Replace("FP", string.Empty).Trim();
-                    int index = testString.IndexOf("build");
-                    string result = testString;
+                    string fixPackText = minorWords[1].Replace("FP", string.Empty).Trim();
+                    int index = fixPackText.IndexOf("build");
+                    string result = fixPackText;
                     if (index != -1)
                     {
-                        result = testString.Substring(0, index);
+                        result = fixPackText.Substring(0, index);
                     }
 
                     temp = -1;

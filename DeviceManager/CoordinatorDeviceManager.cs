@@ -699,8 +699,7 @@ namespace DeviceManager
                 // Rev is taken from the first character of the third part. That value is the
                 // character code, not the digit value, so it only compares consistently against
                 // other values read the same way.
-                int minorVersionNumber = words[2].Substring(0, 1)[0];
-                info.Rev = minorVersionNumber;
+                info.Rev = words[2].Substring(0, 1)[0];
             }
             return info;
         }

@@ -527,17 +527,17 @@ namespace DeviceManager
 
         private static int IfsGMT_TimeZoneValue(TimeZoneInfo info)
         {
-            int pridevioOffset = info.BaseUtcOffset.Hours;
-            if (pridevioOffset > 12)
-                pridevioOffset = 12;
-            int value = pridevioOffset * 600;
+            int offsetHours = info.BaseUtcOffset.Hours;
+            if (offsetHours > 12)
+                offsetHours = 12;
+            int value = offsetHours * 600;
 
             if (info.BaseUtcOffset.Minutes > 0)
             {
                 value += info.BaseUtcOffset.Minutes * 10;
             }
 
-            switch (pridevioOffset)
+            switch (offsetHours)
             {
                 case -8:
                     if (info.DisplayName.Contains("Baja"))
@@ -866,10 +866,10 @@ namespace DeviceManager
 
         private static bool SetNtpDstConfig(Device device, DateTimeInfo info)
         {
-            int pridevioOffset = info.TimeZone.BaseUtcOffset.Hours;
-            if (pridevioOffset > 12)
-                pridevioOffset = 12;
-            int ntpTimeZone = pridevioOffset * 60;
+            int offsetHours = info.TimeZone.BaseUtcOffset.Hours;
+            if (offsetHours > 12)
+                offsetHours = 12;
+            int ntpTimeZone = offsetHours * 60;
             string ntpModeData = string.Format("ntp_mode={0}&timezone={1}&ntp_polling_interval=6&{2}&", Convert.ToByte(enableNTP), ntpTimeZone, ntpServers);
             string ntpServerData2 = "ntp_server2=europe.pool.ntp.org&ntp_server3=north-america.pool.ntp.org&ntp_server4=asia.pool.ntp.org&ntp_server5=oceania.pool.ntp.org";
             ntpModeData += ntpServerData2;

@@ -27,9 +27,9 @@ namespace DeviceManager
             {
                 using (Stream requestStream = request.GetRequestStream())
                 {
-                    StreamWriter fileWriter = new StreamWriter(requestStream);
-                    fileWriter.Write(paramaters);
-                    fileWriter.Close();
+                    StreamWriter requestWriter = new StreamWriter(requestStream);
+                    requestWriter.Write(paramaters);
+                    requestWriter.Close();
                 }
             }
 

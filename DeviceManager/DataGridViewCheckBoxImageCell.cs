@@ -35,7 +35,7 @@ namespace DeviceManager
              string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, 
              DataGridViewPaintParts paintParts)
         {
-            Rectangle Bounds = base.GetContentBounds(rowIndex);
+            Rectangle contentBounds = base.GetContentBounds(rowIndex);
             Point p;
 
             p = new Point();
@@ -43,7 +43,7 @@ namespace DeviceManager
             // The image sits 2 pixels below the cell top, with its left edge offset from the
             // cell's left edge by the content bounds' Right minus 12. For example, with cell X 100
             // and content Right 30, x is 118.
-            p.X = cellBounds.X + Bounds.Right - 12;
+            p.X = cellBounds.X + contentBounds.Right - 12;
 
 
             // Missing images are loaded on the first paint and kept for later paints.

@@ -510,11 +510,11 @@ namespace DeviceManagerSetupUi
             string details = "";
             // The product code is used as a key name under the dependency registry; when no
             // display name is found the details stay empty and only the code is logged.
-            string d = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.ProductCode, "DisplayName");
-            string v = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.ProductCode, "Version");
-            if (d != null)
+            string displayName = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.ProductCode, "DisplayName");
+            string version = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.ProductCode, "Version");
+            if (displayName != null)
             {
-                details = string.Format("({0} installer, build {1})", d, v);
+                details = string.Format("({0} installer, build {1})", displayName, version);
             }
 
             LogMessage(string.Format("DetectRelatedBundle ({0})", e.BundleTag));
@@ -529,12 +529,12 @@ namespace DeviceManagerSetupUi
         private void BootstrapperApp_DetectRelatedMsiPackage(object sender, DetectRelatedMsiPackageEventArgs e)
         {
             string details = "";
-            string d = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.PackageId, "DisplayName");
-            string v = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.PackageId, "Version");
+            string displayName = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.PackageId, "DisplayName");
+            string version = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.PackageId, "Version");
 
-            if (d != null)
+            if (displayName != null)
             {
-                details = string.Format("{0} installer, build {1}", d, v);
+                details = string.Format("{0} installer, build {1}", displayName, version);
             }
 
             LogMessage(string.Format($"DetectRelatedMsiPackage"));
@@ -653,11 +653,11 @@ namespace DeviceManagerSetupUi
             }
 
             string details = "";
-            string d = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.PackageId, "DisplayName");
-            string v = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.PackageId, "Version");
-            if (d != null)
+            string displayName = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.PackageId, "DisplayName");
+            string version = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.PackageId, "Version");
+            if (displayName != null)
             {
-                details = string.Format("{0} installer, version {1}", d, v);
+                details = string.Format("{0} installer, version {1}", displayName, version);
             }
             else
             {
@@ -782,12 +782,12 @@ namespace DeviceManagerSetupUi
         private void BootstrapperApp_PlanRelatedBundle(object sender, PlanRelatedBundleEventArgs e)
         {
             string details = "";
-            string d = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.BundleId, "DisplayName");
-            string v = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.BundleId, "Version");
+            string displayName = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.BundleId, "DisplayName");
+            string version = GetRegistryKeyValue(RegistryHive.ClassesRoot, @"Installer\Dependencies", e.BundleId, "Version");
 
-            if (d != null)
+            if (displayName != null)
             {
-                details = string.Format("{0} installer, version {1}", d, v);
+                details = string.Format("{0} installer, version {1}", displayName, version);
             }
 
             LogMessage(string.Format($"PlanRelatedBundle"));

@@ -169,20 +169,20 @@ namespace DeviceManagerSetupUi
         /// Checks the 32-bit registry view first and the 64-bit view only when the first gives
         /// null. Returns null when the key or a string value is missing in both views.
         /// </summary>
-        private string GetRegistryKeyValue(RegistryHive hive, string path, string key, string value)
+        private string GetRegistryKeyValue(RegistryHive hive, string path, string key, string valueName)
         {
             using (RegistryKey baseKey = RegistryKey.OpenBaseKey(hive, RegistryView.Registry32))
             {
-                string version = this.GetRegistryKeyValue(baseKey, path, key, value);
-                if (version != null)
+                string value = this.GetRegistryKeyValue(baseKey, path, key, valueName);
+                if (value != null)
                 {
-                    return version;
+                    return value;
                 }
             }
 
             using (RegistryKey baseKey = RegistryKey.OpenBaseKey(hive, RegistryView.Registry64))
             {
-                return this.GetRegistryKeyValue(baseKey, path, key, value);
+                return this.GetRegistryKeyValue(baseKey, path, key, valueName);
             }
         }
 

@@ -130,10 +130,9 @@ namespace DeviceManagerSetupUi
         private void SaveUserSelectionsFromUi()
         {
             LogMessage("Saving TruVision Device Manager properties in registry");
-            var c = Builder.CoordinatorMain;
             // The folder is written to a Burn string variable, not to the registry as the log line
             // says; the variable name has to match the one the bundle defines.
-            Engine.StringVariables["MyApplicationMsiInstallFolder"] = c.InstallationFolder;
+            Engine.StringVariables["MyApplicationMsiInstallFolder"] = Builder.CoordinatorMain.InstallationFolder;
         }
 
         private void Install()
@@ -198,9 +197,7 @@ namespace DeviceManagerSetupUi
 
                 // The "as string" cast gives null for a missing value and also for any value that
                 // is not a string, such as a DWORD.
-                string value = subkey.GetValue(valueName) as string;
-
-                return value;
+                return subkey.GetValue(valueName) as string;
             }
         }
 
@@ -267,8 +264,7 @@ namespace DeviceManagerSetupUi
             if (_uninstallingAfterUpgrade)
             {
                 Builder.Form3_Completion.Close();
-                var f = Builder.FormMain;
-                f.DialogResult = result == Result.Ok || result == Result.None ? DialogResult.OK : DialogResult.Abort;
+                Builder.FormMain.DialogResult = result == Result.Ok || result == Result.None ? DialogResult.OK : DialogResult.Abort;
             }
         }
 

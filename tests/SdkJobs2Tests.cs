@@ -13,7 +13,7 @@ using static Tests.UiThread;
 namespace Tests
 {
     /// <summary>
-    /// Device jobs of the SDK family (issue 6, second half) run from the program's start against the
+    /// Device jobs of the SDK family run from the program's start against the
     /// device SDK stand-in (stubs/sdk). The devices.txt rows that these tests change share the encoder's
     /// address 127.0.0.14: a recorder on port 8001 (second interface 127.0.0.114) whose IP camera is the
     /// camera on port 8002.

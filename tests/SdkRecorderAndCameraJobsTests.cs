@@ -18,13 +18,13 @@ namespace Tests
     /// address 127.0.0.14: a recorder on port 8001 (second interface 127.0.0.114) whose IP camera is the
     /// camera on port 8002.
     /// </summary>
-    public class SdkJobs2Tests
+    public class SdkRecorderAndCameraJobsTests
     {
         private const string RecorderMac = "00-08-F8-10-01-14";
         private const string CameraMac = "00-08-F8-10-02-14";
         private readonly CoordinatorDeviceManager _coordinator;
 
-        public SdkJobs2Tests()
+        public SdkRecorderAndCameraJobsTests()
         {
             CoordinatorText.Initialize("en");
             Builder.Build();

@@ -38,13 +38,7 @@ namespace FenvoBex.TruNav.Client
         {
             _broadcastIpEndPoint = new IPEndPoint(IPAddress.Broadcast, sendToPort);
             _listenerPort = listenerPort;
-            _udpClient = new UdpClient(AddressFamily.InterNetwork);
-            // Must be set before Bind so other sockets can share the local port.
-            _udpClient.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-            var localEp = new IPEndPoint(IPAddress.Any, listenerPort);
-            _udpClient.Client.Bind(localEp);
-            // Required to send to the broadcast address.
-            _udpClient.EnableBroadcast = true;
+            OpenClient();
 
 			// The address list is static and built by the first instance only. Interfaces that
 			// appear later are not in it.
@@ -110,8 +104,11 @@ namespace FenvoBex.TruNav.Client
 		private void OpenClient()
 		{
 			_udpClient = new UdpClient(AddressFamily.InterNetwork);
+			// Must be set before Bind so other sockets can share the local port.
 			_udpClient.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-			_udpClient.Client.Bind(new IPEndPoint(IPAddress.Any, _listenerPort));
+			var localEp = new IPEndPoint(IPAddress.Any, _listenerPort);
+			_udpClient.Client.Bind(localEp);
+			// Required to send to the broadcast address.
 			_udpClient.EnableBroadcast = true;
 		}
 

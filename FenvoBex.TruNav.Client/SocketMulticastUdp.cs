@@ -39,12 +39,13 @@ namespace FenvoBex.TruNav.Client
             // Every socket binds the same local endpoint, which ReuseAddress allows.
             foreach(var nic in GetNics())
             {
+                var interfaceIndex = nic.GetIPProperties().GetIPv4Properties().Index;
                 var udpClient = new UdpClient(AddressFamily.InterNetwork);
                 udpClient.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
                 // The option takes the interface index in network byte order. In host order the
                 // value would be read as an IPv4 address.
                 udpClient.Client.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.MulticastInterface,
-                    IPAddress.HostToNetworkOrder(nic.GetIPProperties().GetIPv4Properties().Index));
+                    IPAddress.HostToNetworkOrder(interfaceIndex));
 
                 //Port is not open
                 try
@@ -53,9 +54,9 @@ namespace FenvoBex.TruNav.Client
                     // nothing and nothing is received.
                     udpClient.Client.Bind(localEndPoint);
                     udpClient.Client.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership,
-                        new MulticastOption(multicastAddress, nic.GetIPProperties().GetIPv4Properties().Index));
+                        new MulticastOption(multicastAddress, interfaceIndex));
                     _udpClients.Add(udpClient);
-                    _interfaceIndexes[udpClient] = nic.GetIPProperties().GetIPv4Properties().Index;
+                    _interfaceIndexes[udpClient] = interfaceIndex;
                 }
                 catch { }
             }

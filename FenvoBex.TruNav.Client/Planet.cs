@@ -83,16 +83,12 @@ namespace FenvoBex.TruNav.Client
                 return;
             }
 
-            // Every packet that reaches here is long enough for the header check.
-            if (response.Length >= 8)
+            // Make sure the header of each response says that it came from a Planet device.
+            var responseHeader = new byte[8];
+            Array.Copy(response, 0, responseHeader, 0, responseHeader.Length);
+            if (!Encoding.ASCII.GetString(responseHeader).StartsWith(@"PLANETut"))
             {
-                // Make sure the header of each response says that it came from a Planet device.
-                var responseHeader = new byte[8];
-                Array.Copy(response, 0, responseHeader, 0, responseHeader.Length);
-                if (!Encoding.ASCII.GetString(responseHeader).StartsWith(@"PLANETut"))
-                {
-                    return;
-                }
+                return;
             }
 
             // A type byte of 0x30 marks the reply to an address change. Its result text sits in

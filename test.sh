@@ -10,4 +10,5 @@ trap 'kill $standin 2>/dev/null' EXIT
 # pool threads) in one process. Mono's thread pool starts with one worker per CPU and adds more only
 # slowly, so later tests' workers would queue behind them: a larger minimum per CPU.
 export MONO_THREADS_PER_CPU=25
+dotnet build DeviceManager.slnx || exit 1
 xvfb-run -a dotnet test DeviceManager.slnx

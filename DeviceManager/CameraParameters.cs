@@ -868,7 +868,7 @@ namespace DeviceManager
             {
                 worker.DoWork += Worker_DoWork;
                 worker.RunWorkerCompleted += Worker_RunWorkerCompleted;
-                worker.RunWorkerAsync();
+                worker.RunWorkerAsync(new string[] { textBoxIpAddress.Text, textBoxUsername.Text, textBoxPassword.Text });
             }
         }
 
@@ -889,19 +889,21 @@ namespace DeviceManager
 
         private void Worker_DoWork(object sender, DoWorkEventArgs e)
         {
+            // Address, user name and password as the text boxes held them on the UI thread.
+            string[] login = (string[])e.Argument;
             try
             {
                 // The first attempt uses port 80; any failure falls back to a second API on port
                 // 8000. Only the second failure's message is kept for the tooltip.
-                _snapShot = IsApi.ExportSnapshotLive(textBoxIpAddress.Text, Int32.Parse("80"), textBoxUsername.Text,
-                                                                textBoxPassword.Text);
+                _snapShot = IsApi.ExportSnapshotLive(login[0], Int32.Parse("80"), login[1],
+                                                                login[2]);
             }
             catch
             {
                 try
                 {
-                    _snapShot = Builder.CoordinatorDeviceManager.ExportSnapshotLive(textBoxIpAddress.Text, Int32.Parse("8000"), textBoxUsername.Text,
-                                                                textBoxPassword.Text);
+                    _snapShot = Builder.CoordinatorDeviceManager.ExportSnapshotLive(login[0], Int32.Parse("8000"), login[1],
+                                                                login[2]);
                 }
                 catch (Exception ex)
                 {

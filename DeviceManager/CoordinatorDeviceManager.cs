@@ -960,8 +960,11 @@ namespace DeviceManager
                 {
                     download.Path = this.DownloadFileAsync(download);
                     downloadWaitOne.WaitOne();
-                    Builder.FormFirmwareDownload.AddCompletedItem(download.Path);
-                    CoordinatorLogging.LogInfo("Download Complete: " + download.Path);
+                    if (File.Exists(download.Path))
+                    {
+                        Builder.FormFirmwareDownload.AddCompletedItem(download.Path);
+                        CoordinatorLogging.LogInfo("Download Complete: " + download.Path);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -1023,11 +1026,16 @@ namespace DeviceManager
         }
 
         /// <summary>
-        /// Fires for success, failure and cancellation alike. StartDownload therefore moves on
-        /// whatever the outcome, and still records the path as completed.
+        /// Fires for success, failure and cancellation alike. StartDownload moves on whatever the
+        /// outcome; a failed or cancelled file is deleted, so it is neither recorded as completed
+        /// nor taken from the cache later.
         /// </summary>
         private void Client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                File.Delete((string)e.UserState);
+            }
             downloadWaitOne.Set();
         }
 
@@ -1404,8 +1412,7 @@ namespace DeviceManager
         /// <summary>
         /// Logs in as the device's user, with "admin" assumed when no user name is set. It reads
         /// the user table, replaces the password for matching entries, and writes the table back.
-        /// Outcomes go on device.Status. The task-completed event fires in every path past login,
-        /// and the method returns true even when an unexpected exception was logged.
+        /// Outcomes go on device.Status. The task-completed event fires in every path past login.
         /// </summary>
         public bool ChangePassword(Device device, string newPassword)
         {
@@ -1461,7 +1468,7 @@ namespace DeviceManager
 
                         // The password field is cleared for 16 bytes, then the UTF-8 bytes of the
                         // new password are copied in. A new password longer than the field makes
-                        // Array.Copy throw, which the catch below logs.
+                        // Array.Copy throw, which the catch below logs and reports as a failure.
                         Array.Clear(configuration.User[i].Password, 0, 16);
                         Array.Copy(newPass, configuration.User[i].Password, newPass.Length);
                     }
@@ -1491,6 +1498,8 @@ namespace DeviceManager
             catch (Exception ex)
             {
                 CoordinatorLogging.LogError(ex);
+                device.Status = DeviceStatus.ErrorPasswordChange;
+                return false;
             }
             finally
             {
@@ -1592,14 +1601,17 @@ namespace DeviceManager
                 isOnline = TestPing(device, 10000);
                 if (isOnline)
                 {
-                    // The port may accept connections before the web API is ready. This retry path
-                    // skips the 10-minute check, so it repeats for as long as the API keeps
-                    // failing.
+                    // The port may accept connections before the web API is ready. Until the API
+                    // answers, the unit counts as offline and is polled again after 10 s.
                     if (IsApi.GetDeviceInfo(device.IPAddress, device.HttpPort, device.Username, device.Password, isEncrypted) == null)
                     {
-                        continue;
+                        isOnline = false;
+                        System.Threading.Thread.Sleep(10000);
                     }
-                    break;
+                    else
+                    {
+                        break;
+                    }
                 }
 
                 if (DateTime.Now.Subtract(startTime).TotalMinutes > 10)
@@ -2290,7 +2302,7 @@ namespace DeviceManager
         /// <summary>
         /// Logs in with the given details and takes one JPEG from channel 1. The buffer holds
         /// 460800 bytes. Results of 32 bytes or less are treated as no picture. The session opened
-        /// here is not logged out in this method.
+        /// here is logged out before it returns.
         /// </summary>
         public Image ExportSnapshotLive(string ipAddress, int port, string username, string password)
         {
@@ -2325,6 +2337,7 @@ namespace DeviceManager
             finally
             {
                 Marshal.FreeHGlobal(ptr);
+                LogoutTruVision(userId);
             }
 
             if (returnedSize > 32)
@@ -2650,8 +2663,11 @@ namespace DeviceManager
                 {
                     config.IpDevInfo[i].UserName = username;
                     config.IpDevInfo[i].Password = password;
-                    Sdk.NET_DVR_PICCFG_V31 pictureConfig = GetConfigurationForPicture_V31(userId, config.StartIpChan + i);
-                    pictureConfigs.Add(config.StartIpChan + i, pictureConfig);
+                    Sdk.NET_DVR_PICCFG_V31? pictureConfig = GetConfigurationForPicture_V31(userId, config.StartIpChan + i);
+                    if (pictureConfig.HasValue)
+                    {
+                        pictureConfigs.Add(config.StartIpChan + i, pictureConfig.Value);
+                    }
                 }
             }
 
@@ -2894,7 +2910,7 @@ namespace DeviceManager
             }
         }
 
-        private Sdk.NET_DVR_PICCFG_V31 GetConfigurationForPicture_V31(int userId, int channelIndex)
+        private Sdk.NET_DVR_PICCFG_V31? GetConfigurationForPicture_V31(int userId, int channelIndex)
         {
             Sdk.NET_DVR_PICCFG_V31 config = new Sdk.NET_DVR_PICCFG_V31();
             int size = Marshal.SizeOf(typeof(Sdk.NET_DVR_PICCFG_V31));
@@ -2904,11 +2920,10 @@ namespace DeviceManager
                 ptr = Marshal.AllocHGlobal(size);
 
                 uint returned = 0;
-                // On a failed read, the buffer contents are still converted, so the returned
-                // settings come from uninitialised memory.
                 if (Sdk.NET_DVR_GetDVRConfig(userId, 2022, channelIndex, ptr, (uint)size, out returned) == false)
                 {
                     this.LogError();
+                    return null;
                 }
 
                 config = (Sdk.NET_DVR_PICCFG_V31)Marshal.PtrToStructure(ptr, typeof(Sdk.NET_DVR_PICCFG_V31));
@@ -3681,8 +3696,8 @@ namespace DeviceManager
         }
 
         /// <summary>
-        /// e.Result is set even when a web-service call throws, but the exception still marks the
-        /// worker as failed. Reading e.Result in the completion handler then throws.
+        /// e.Result is set even when a web-service call fails; the error is logged, and the panel
+        /// keeps what discovery found.
         /// </summary>
         private void TruportalWorker_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -3691,6 +3706,10 @@ namespace DeviceManager
             {
                 device.Firmware = TruportalWebService.FirmwareSettingsGet(device);
                 device.Gateway = TruportalWebService.NetworkSettingsGatewayGet(device);
+            }
+            catch (Exception ex)
+            {
+                CoordinatorLogging.LogError(ex);
             }
             finally
             {
@@ -3912,7 +3931,7 @@ namespace DeviceManager
                     return DoChangeIpTruVision(device, device.IPAddress, device.Dhcp);
                 }
 
-                if (TestPing(device, 5000))
+                if (TestPing(new Device { IPAddress = device.Tag.ToString(), Port = device.Port }, 5000))
                 {
                     // device.IPAddress holds the requested address at this point. It is swapped
                     // back to the current one so the login goes to the unit as it is now.
@@ -3940,11 +3959,12 @@ namespace DeviceManager
                             for (int i = 0; i < interfaces.NetworkInterface.Length; i++)
                             {
                                 NetworkInterfaceListNetworkInterface networkInterface = interfaces.NetworkInterface[i];
-                                // Assumes the API lists interfaces in the same order and count as
-                                // device.Nics.
-                                if (IsNetworkInterfaceChanged(device.Nics[i], networkInterface))
+                                // Matched by id, since interfaces with an all-zero MAC are left
+                                // out of device.Nics.
+                                Nic nic = device.Nics.Find(n => n.Id == Convert.ToInt32(networkInterface.id));
+                                if (nic != null && IsNetworkInterfaceChanged(nic, networkInterface))
                                 {
-                                    IsApi.SetNetworkInterfaceNum(device.Nics[i], device.IPAddress, device.HttpPort, device.Username, device.Password, false);
+                                    IsApi.SetNetworkInterfaceNum(nic, device.IPAddress, device.HttpPort, device.Username, device.Password, false);
                                 }
                             }
                         }

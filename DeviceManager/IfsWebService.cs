@@ -22,6 +22,7 @@ namespace DeviceManager
 
             request.PreAuthenticate = true;
             request.Credentials = new NetworkCredential(device.Username, device.Password);
+            request.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => { return true; };
 
             if (paramaters.Length > 0)
             {
@@ -32,8 +33,6 @@ namespace DeviceManager
                     requestWriter.Close();
                 }
             }
-
-            ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => { return true; };
 
             try
             {
@@ -99,7 +98,7 @@ namespace DeviceManager
         private static int IfsTimeZoneValue(TimeZoneInfo info)
         {
             int value = info.BaseUtcOffset.Hours * 600;
-            if (info.BaseUtcOffset.Minutes > 0)
+            if (info.BaseUtcOffset.Minutes != 0)
             {
                 value += info.BaseUtcOffset.Minutes * 10;
             }
@@ -532,7 +531,7 @@ namespace DeviceManager
                 offsetHours = 12;
             int value = offsetHours * 600;
 
-            if (info.BaseUtcOffset.Minutes > 0)
+            if (info.BaseUtcOffset.Minutes != 0)
             {
                 value += info.BaseUtcOffset.Minutes * 10;
             }
@@ -869,7 +868,7 @@ namespace DeviceManager
             int offsetHours = info.TimeZone.BaseUtcOffset.Hours;
             if (offsetHours > 12)
                 offsetHours = 12;
-            int ntpTimeZone = offsetHours * 60;
+            int ntpTimeZone = offsetHours * 60 + info.TimeZone.BaseUtcOffset.Minutes;
             string ntpModeData = string.Format("ntp_mode={0}&timezone={1}&ntp_polling_interval=6&{2}&", Convert.ToByte(enableNTP), ntpTimeZone, ntpServers);
             string ntpServerData2 = "ntp_server2=europe.pool.ntp.org&ntp_server3=north-america.pool.ntp.org&ntp_server4=asia.pool.ntp.org&ntp_server5=oceania.pool.ntp.org";
             ntpModeData += ntpServerData2;

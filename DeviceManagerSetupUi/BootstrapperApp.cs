@@ -729,10 +729,11 @@ namespace DeviceManagerSetupUi
 
             LogMessage(string.Format($"PlanComplete (Status: {e.Status})"));
             // A negative status is a failed HRESULT; the method returns without calling Apply, so
-            // no ApplyComplete follows and the completion screen is not shown from here.
+            // no ApplyComplete follows and the failed completion screen is shown from here.
             if (e.Status < 0)
             {
                 // plan failed
+                this.ShowCompletion(Result.Error);
                 return;
             }
 

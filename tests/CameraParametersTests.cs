@@ -146,7 +146,7 @@ namespace Tests
         public void ThumbnailIsTheHttpApiSnapshotFirstThenTheSdkSnapshot()
         {
             // The SDK's camera takes a new password; its HTTP API keeps the old one.
-            Device camera = new Device { IPAddress = "127.0.0.11", Port = 8000, Username = "admin", Password = "Camera-2026" };
+            Device camera = new Device { IPAddress = "127.0.0.11", Port = 8000, Username = "admin", Password = "Camera-2026", MacAddress = string.Empty };
             Assert.True(Builder.CoordinatorDeviceManager.ChangePassword(camera, "Snapshot-2026"));
             try
             {

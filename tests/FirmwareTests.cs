@@ -173,6 +173,28 @@ namespace Tests
         }
 
         [Fact]
+        public void FailedDownloadIsNeitherShownDoneNorKept()
+        {
+            _coordinator.LoadFirmwareList();
+            _coordinator.QueueDownload(1, Discover("TVN2208"));
+            string file = Path.Combine(CoordinatorLogging.BaseFolder, "Recorder", "V4.1.2", "TVN2208_V4.1.2.bin");
+            SetServerDown(60);
+            try
+            {
+                Download();
+            }
+            finally
+            {
+                SetServerDown(0);
+            }
+            Assert.False(File.Exists(file));
+            Assert.Equal("Queued", ShownProgress(file));
+
+            Download();
+            Assert.StartsWith("Recorder firmware V4.1.2", File.ReadAllText(file));
+        }
+
+        [Fact]
         public void DownloadAllFirmwareFetchesEveryCataloguedFile()
         {
             _coordinator.LoadFirmwareList();

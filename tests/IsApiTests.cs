@@ -15,8 +15,9 @@ namespace Tests
 {
     /// <summary>
     /// The devices' HTTP API jobs against the stand-in (stubs/standin/isapi.py, started by test.sh) on the
-    /// devices of stubs/sdk/devices.txt: recorders TVN2208 (127.0.0.10, two interfaces, no CSV), TVN2316
-    /// (127.0.0.60, CSV) and TVR4404HD (127.0.0.15, 4 analog channels), camera TVC5101 (127.0.0.11).
+    /// devices of stubs/sdk/devices.txt: recorders TVN2208 (127.0.0.10, two interfaces and an unused one
+    /// with an all-zero MAC, no CSV), TVN2316 (127.0.0.60, CSV) and TVR4404HD (127.0.0.15, 4 analog
+    /// channels), camera TVC5101 (127.0.0.11).
     /// </summary>
     public class IsApiTests
     {

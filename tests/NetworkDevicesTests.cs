@@ -141,6 +141,13 @@ namespace Tests
             };
         }
 
+        private static DateTimeInfo DateTimeIn(string zone, TimeSpan offset)
+        {
+            DateTimeInfo info = DateTimeInBrussels();
+            info.TimeZone = TimeZoneInfo.CreateCustomTimeZone(zone, offset, zone, zone);
+            return info;
+        }
+
         [Fact]
         public void Ns3502SwitchGetsNtpServerAndTimeZoneInMinutes()
         {
@@ -153,6 +160,9 @@ namespace Tests
             Assert.Contains(Field("ntp_mode", 1), ntp);
             Assert.Contains(Field("timezone", 60), ntp);
             Assert.Contains(Field("ntp_server1", "ntp.lan"), ntp);
+
+            Assert.True(_coordinator.SetSystemDateTime(device, DateTimeIn("(UTC+05:30) Chennai", new TimeSpan(5, 30, 0))));
+            Assert.Contains(Field("timezone", 330), Page(device.IPAddress, "ntp"));
         }
 
         [Fact]
@@ -172,6 +182,16 @@ namespace Tests
             string ntp = Page(device.IPAddress, "ntp");
             Assert.Contains(Field("enable", "off"), ntp);
             Assert.Contains(Field("year", 2026), ntp);
+
+            Assert.True(_coordinator.SetSystemDateTime(device, DateTimeIn("(UTC-03:30) Newfoundland", new TimeSpan(-3, -30, 0))));
+            Assert.Contains(Field("time_zone", -2100), Page(device.IPAddress, "time_dst"));
+
+            // The switch's certificate is accepted for its own requests only: a self-signed one
+            // elsewhere (the HTTPS-only access panel's) is still refused.
+            using (WebClient client = new WebClient())
+            {
+                Assert.Throws<WebException>(() => client.DownloadString("https://127.0.0.22/FirmwareSettings"));
+            }
 
             device.Password = "wrong";
             Assert.False(_coordinator.SetNtp(device, new NtpInfo { EnableNtp = true, NtpServer = "ntp.lan" }));

@@ -137,6 +137,8 @@ namespace Tests
             Device device = Discover(Camera);
             Assert.False(Coordinator.ChangePassword(device, "short"));
             Assert.Equal(DeviceStatus.ErrorPasswordComplexity, device.Status);
+            Assert.False(Coordinator.ChangePassword(device, "Longer-Than-16-2026"));
+            Assert.Equal(DeviceStatus.ErrorPasswordChange, device.Status);
 
             Assert.True(Coordinator.ChangePassword(device, "Changed-2026"));
             Assert.Equal(DeviceStatus.SuccessPasswordChange, device.Status);
@@ -200,8 +202,12 @@ namespace Tests
             Assert.Equal(DeviceStatus.SuccessIpChange, device.Status);
             Assert.True(CanLogIn(Camera, CameraPassword));
 
-            // The user edits the address; Tag keeps the one the unit answers on. Nothing answers
-            // at the new one, so the change goes through discovery, by MAC.
+            // The user edits the address; Tag keeps the one the unit answers on, so the change goes
+            // through a login there, which refuses an unknown user.
+            device.IPAddress = FreeAddress;
+            device.Username = "nobody";
+            Assert.False(Coordinator.ChangeIpForDevice(device));
+            device = SignIn(device);
             device.IPAddress = FreeAddress;
             Assert.True(Coordinator.ChangeIpForDevice(device));
             AssertTaskReported(device, TextId.FormApps_ButtonChangeIp);

@@ -73,8 +73,14 @@ namespace Tests
         public void ExportSnapshotLiveReturnsThePicture()
         {
             Device camera = Camera();
+            int free = Sdk.NET_DVR_Login_V30(camera.IPAddress, camera.Port, camera.Username, camera.Password, IntPtr.Zero);
+            Sdk.NET_DVR_Logout_V30(free);
             System.Drawing.Image image = _coordinator.ExportSnapshotLive(camera.IPAddress, camera.Port, camera.Username, camera.Password);
             Assert.Equal(new System.Drawing.Size(64, 48), image.Size);
+            // The snapshot's session was logged out: the next login gets the same free session.
+            int next = Sdk.NET_DVR_Login_V30(camera.IPAddress, camera.Port, camera.Username, camera.Password, IntPtr.Zero);
+            Sdk.NET_DVR_Logout_V30(next);
+            Assert.Equal(free, next);
         }
 
         [Fact]

@@ -119,6 +119,7 @@ namespace Tests
         [InlineData("\"error=Disk full\" press=checkBoxAccept,buttonInstall,buttonClose", "Product not installed")]
         [InlineData("package=present \"error=Disk full\" press=buttonUninstall,buttonClose", "The product was not uninstalled.")]
         [InlineData("package=present status=-2147023293 press=buttonUninstall,buttonClose", "uninstallation failed")]
+        [InlineData("plan=-2147023293 press=checkBoxAccept,buttonInstall,buttonClose", "installation failed")]
         public void Completion_ShowsFailuresInRedWithTheLogLink(string arguments, string caption)
         {
             string output = Run(arguments, 1);

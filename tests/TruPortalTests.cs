@@ -12,7 +12,8 @@ namespace Tests
 {
     /// <summary>
     /// Access panels of the stand-in stubs/standin/truportal.py: 127.0.0.20 and 127.0.0.21 on HTTP,
-    /// 127.0.0.22 HTTPS-only; changes need user admin, password panel1234.
+    /// 127.0.0.22 HTTPS-only, 127.0.0.23 with its web service down; changes need user admin, password
+    /// panel1234.
     /// </summary>
     public class TruPortalTests
     {
@@ -73,6 +74,14 @@ namespace Tests
             Assert.Equal(443, panel.HttpsPort);
             Assert.Equal("V3.0.2", panel.Firmware);
             Assert.Equal("127.0.0.254", panel.Gateway);
+        }
+
+        [Fact]
+        public void PanelWhoseWebServiceIsDownIsListedAsDiscovered()
+        {
+            Device panel = Discover("127.0.0.23");
+            Assert.Equal("V2.3.9", panel.Firmware);
+            Assert.Null(panel.Gateway);
         }
 
         [Fact]

@@ -4,13 +4,14 @@
 // package state given on the command line. It keeps the engine variables, writes the log to standard
 // output and ends with the exit code passed to Quit.
 //
-//   mono SetupEngine.exe [package=present] [downgrade=VERSION] [error=TEXT] [status=HRESULT] [upgrade]
+//   mono SetupEngine.exe [package=present] [downgrade=VERSION] [error=TEXT] [status=HRESULT] [plan=HRESULT] [upgrade]
 //                        [press=CONTROL,CONTROL:TEXT,dismiss,...]
 //
 // package=present  the product's package is installed (the UI offers to uninstall it)
 // downgrade=V      a related bundle of the newer version V is installed
 // error=TEXT       the package reports this error while it is applied
 // status=HRESULT   the result of applying (0, the default, is success)
+// plan=HRESULT     the result of planning (0, the default, is success)
 // upgrade          the engine holds the setup's mutex, as the upgrading setup does while it removes
 //                  the old one, so the UI runs the silent uninstall
 // press=...        the controls a person presses, in order (see ScreenDriver.cs)
@@ -106,7 +107,7 @@ namespace SetupEngine
                 var execute = requested == RequestState.Absent ? ActionState.Uninstall : ActionState.Install;
                 var rollback = requested == RequestState.Absent ? ActionState.Install : ActionState.Uninstall;
                 _ui.OnPlanPackageComplete(PackageId, 0, _present ? PackageState.Present : PackageState.Absent, requested, execute, rollback);
-                _ui.OnPlanComplete(0);
+                _ui.OnPlanComplete(_options.ContainsKey("plan") ? int.Parse(_options["plan"]) : 0);
             });
         }
 

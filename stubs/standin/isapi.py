@@ -37,7 +37,7 @@ NONCE = os.urandom(16).hex()
 class Device:
     def __init__(self, line):
         (self.serial, self.model, self.mac, self.ip, mask, gateway, _, http, _, self.user, self.password, _,
-         firmware, build, analog, cameras, nic2, _) = line.split()
+         firmware, build, analog, cameras, nic2, flags) = line.split()
         self.http, self.analog = int(http), int(analog)
         self.firmware = "%s build %s" % (firmware, build)
         self.recorder = self.serial.startswith(("TVR", "TVN"))
@@ -46,6 +46,8 @@ class Device:
         self.nics = {1: dict(ip=self.ip, mask=mask, gateway=gateway, mac=self.mac, type="static")}
         if nic2 != "-":
             self.nics[2] = dict(ip=nic2, mask=mask, gateway=gateway, mac=mac2, type="static")
+        if "z" in flags:
+            self.nics[3] = dict(ip="0.0.0.0", mask="0.0.0.0", gateway="0.0.0.0", mac="00-00-00-00-00-00", type="dhcp")
         self.channels = {n: dict(enabled=True, title="Camera %02d" % n, address=None)
                          for n in range(1, self.analog + 1)}
         for address in ([] if cameras == "-" else cameras.split(",")):

@@ -8,7 +8,8 @@ and changes through TruportalWebService. Each simulated panel (PANELS, on 127.0.
   GET, which is open (the program reads firmware and gateway before any password is entered), and
   changed with PUT (the fields sent), which needs Basic authentication (USER, PASSWORD).
   FirmwareSettings is read-only; a NetworkSettings update moves the panel to its new address and
-  is refused (400) when the panel can't take it."""
+  is refused (400) when the panel can't take it. A panel with web=False answers discovery only: its
+  web service is down."""
 import base64
 import os
 import socket
@@ -26,6 +27,7 @@ PANELS = [
     dict(ip="127.0.0.20", port=80, mac="00:30:4f:00:00:20", serial="AP0020", model="AP-100", firmware="V2.4.1"),
     dict(ip="127.0.0.21", port=80, mac="00:30:4f:00:00:21", serial="AP0021", model="AP-100", firmware="V2.4.1"),
     dict(ip="127.0.0.22", port=443, mac="00:30:4f:00:00:22", serial="AP0022", model="AP-200", firmware="V3.0.2"),
+    dict(ip="127.0.0.23", port=80, mac="00:30:4f:00:00:23", serial="AP0023", model="AP-100", firmware="V2.3.9", web=False),
 ]
 SERVICE = "_http._tcp.local"
 GROUP = socket.inet_aton("224.0.0.251")
@@ -158,5 +160,6 @@ def start():
         panel["NetworkSettings"] = {"IPAddress": panel["ip"], "Subnet": "255.255.255.0", "Gateway": "127.0.0.254"}
         panel["DateTimeSettings"] = {"SystemTime": time.strftime("%Y-%m-%dT%H:%M:%S")}
         panel["NtpSyncSettings"] = {"EnableNtp": "false"}
-        serve(panel, panel["ip"])
+        if panel.get("web", True):
+            serve(panel, panel["ip"])
     threading.Thread(target=responder, daemon=True).start()
